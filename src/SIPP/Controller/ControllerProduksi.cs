@@ -1,7 +1,6 @@
 using MySql.Data.MySqlClient;
 using SIPP.Model;
 using SIPP.View.Usercontrols;
-using SIPP.View.UserForm;
 using System;
 using System.Data;
 using System.Text;

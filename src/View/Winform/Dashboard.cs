@@ -6,7 +6,6 @@ using System.Drawing;
 using SIPP.Properties;
 using System.Reflection;
 using SIPP.View.Usercontrols;
-using Syroot.KnownFolders;
 using SIPP.View.Admincontrol;
 using SIPP.Controller;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data;
 using SIPP.Controller;
-using SIPP.View.OperatorControls;
 using MySql.Data.MySqlClient;
 
 namespace SIPP.View.GeneralControls
