@@ -35,7 +35,6 @@ namespace SIPP.Controller
         }
         public bool UbahData(UpdateProduksi produksi,string id)
         {
-            int komulatif = int.Parse(produksi.Komulatif);
             int angka = int.Parse(produksi.Volume);
             connection.OpenConection();
             MySqlDataReader reader = (MySqlDataReader)connection.DataReader("SELECT volume, komulatif FROM produksi WHERE nodoket='"+Escape(produksi.Doket)+"'");

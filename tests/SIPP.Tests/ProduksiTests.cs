@@ -1,0 +1,48 @@
+using SIPP.Controller;
+using SIPP.Model;
+using SIPP.View.Usercontrols;
+using Xunit;
+
+namespace SIPP.Tests
+{
+    public class ProduksiTests
+    {
+        const string Doket = "1/001/PTX-RMC/XII/2026";
+
+        public ProduksiTests()
+        {
+            Db.Reset();
+            Db.Exec("INSERT INTO customer (namaptcv, alamatptcv) VALUES ('PT Maju', 'Purbalingga')");
+            Db.Exec("INSERT INTO kendaraan (nm_driver, no_pol, no_hp) VALUES ('Budi', 'R 1', '0812')");
+            Db.Exec("ALTER TABLE customermutu ADD COLUMN harga_K225 DECIMAL(15,2) NOT NULL DEFAULT 0");
+            Db.Exec("INSERT INTO customermutu (idcustomer, namaproyek, harga_K225) VALUES (1, 'Gedung A', 350000)");
+            Db.Exec("UPDATE matrialstok SET stok=1000");
+            // The Produksi screen reads the stock into these before it saves.
+            Produksi.smn = Produksi.psir = Produksi.sp1 = Produksi.sp2 = Produksi.adt = 1000;
+        }
+
+        static void Save()
+        {
+            Assert.Equal(new[] { "Informasi" }, Box.Answer(() => new ControllerProduksi().TambahData(new AddProduksi(Doket, "1", "Gedung A", "1", "2026-12-10", "08:15:00", "1", "K225", "12", "8", "8.00", "300", "150", "2", "500", "400", "350"))));
+        }
+
+        [Fact]
+        public void SaveWritesTheTicketThePricedInvoiceLineAndTakesTheStock()
+        {
+            Save();
+            Assert.Equal("1|Gedung A|2026-12-10|08:15:00|8|8.00", Db.Scalar("SELECT CONCAT_WS('|', idcustomer, namaproyek, tanggalpengiriman, jamberangkat, volume, komulatif) FROM produksi WHERE nodoket='" + Doket + "'"));
+            Assert.Equal("2026-12-10|K225|8|350000.00|unpaid", Db.Scalar("SELECT CONCAT_WS('|', datecread, mutu, volume, unitprice, status) FROM invoice WHERE nodoket='" + Doket + "'"));
+            Assert.Equal("Adiktif 998,Pasir 500,Semen 700,Split 1/2 600,Split 2/3 650", Db.Scalar("SELECT GROUP_CONCAT(namaitem, ' ', stok ORDER BY namaitem) FROM matrialstok"));
+        }
+
+        [Fact]
+        public void ChangeRecomputesKomulatifAndTheInvoiceVolume()
+        {
+            Save();
+            string id = Db.Scalar("SELECT id FROM produksi");
+            Assert.Equal(new[] { "Informasi" }, Box.Answer(() => new ControllerProduksi().UbahData(new UpdateProduksi(Doket, "K225", "1", "10", "10.00", "300", "150", "2", "500", "400", "350"), id)));
+            Assert.Equal("10|10.00", Db.Scalar("SELECT CONCAT_WS('|', volume, komulatif) FROM produksi"));
+            Assert.Equal("10", Db.Scalar("SELECT volume FROM invoice"));
+        }
+    }
+}
