@@ -156,6 +156,14 @@ namespace Guna.UI2.WinForms
         public Point TextOffset { get; set; }
         // Guna draws the items itself; the plain ComboBox keeps its own drawing.
         public new DrawMode DrawMode { get; set; }
+
+        // WinForms on .NET refills the list when DisplayMember changes and raises SelectedIndexChanged
+        // for the item then selected; SIPP's screens rely on it, and Mono's ComboBox does not do it.
+        protected override void OnDisplayMemberChanged(EventArgs e)
+        {
+            base.OnDisplayMemberChanged(e);
+            if (SelectedIndex >= 0) OnSelectedIndexChanged(e);
+        }
     }
 
     public class Guna2DateTimePicker : DateTimePicker
@@ -167,6 +175,16 @@ namespace Guna.UI2.WinForms
         public ShadowDecoration ShadowDecoration { get; } = new ShadowDecoration();
         public Color FillColor { get; set; }
         public Color BorderColor { get; set; }
+        // Guna writes on its FillColor; the plain picker writes on white, so it keeps its dark text.
+        public override Color ForeColor { get => base.ForeColor; set { } }
+
+        // As WinForms on .NET: empty text means now, other text is parsed in the current culture
+        // (Mono's picker only takes text in its own format).
+        public override string Text
+        {
+            get => base.Text;
+            set => Value = string.IsNullOrEmpty(value) ? DateTime.Now : DateTime.Parse(value);
+        }
     }
 
     public class Guna2Panel : Panel
