@@ -36,6 +36,11 @@ namespace SIPP.Tests
             }
         }
 
+        public static int Stok(string item)
+        {
+            return int.Parse(Scalar("SELECT stok FROM matrialstok WHERE namaitem='" + item + "'"));
+        }
+
         public static void Exec(string sql)
         {
             using (MySqlConnection connection = new MySqlConnection(Settings.Default.ConnectDatabase))

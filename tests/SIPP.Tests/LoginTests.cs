@@ -10,7 +10,7 @@ namespace SIPP.Tests
     {
         public LoginTests() { Db.Reset(); }
 
-        static Login TryLogin(string username, string password, params string[] boxes)
+        internal static Login TryLogin(string username, string password, params string[] boxes)
         {
             Login login = new Login();
             login.Show();

@@ -17,13 +17,17 @@ namespace SIPP.Tests
             Db.Exec("ALTER TABLE customermutu ADD COLUMN harga_K225 DECIMAL(15,2) NOT NULL DEFAULT 0");
             Db.Exec("INSERT INTO customermutu (idcustomer, namaproyek, harga_K225) VALUES (1, 'Gedung A', 350000)");
             Db.Exec("UPDATE matrialstok SET stok=1000");
-            // The Produksi screen reads the stock into these before it saves.
-            Produksi.smn = Produksi.psir = Produksi.sp1 = Produksi.sp2 = Produksi.adt = 1000;
         }
 
-        static void Save()
+        // Saves a ticket of customer 1's Gedung A as the Produksi screen does: it reads the stock into these fields first.
+        internal static void Save(string mutu = "K225")
         {
-            Assert.Equal(new[] { "Informasi" }, Box.Answer(() => new ControllerProduksi().TambahData(new AddProduksi(Doket, "1", "Gedung A", "1", "2026-12-10", "08:15:00", "1", "K225", "12", "8", "8.00", "300", "150", "2", "500", "400", "350"))));
+            Produksi.smn = Db.Stok("Semen");
+            Produksi.psir = Db.Stok("Pasir");
+            Produksi.sp1 = Db.Stok("Split 1/2");
+            Produksi.sp2 = Db.Stok("Split 2/3");
+            Produksi.adt = Db.Stok("Adiktif");
+            Assert.Equal(new[] { "Informasi" }, Box.Answer(() => new ControllerProduksi().TambahData(new AddProduksi(Doket, "1", "Gedung A", "1", "2026-12-10", "08:15:00", "1", mutu, "12", "8", "8.00", "300", "150", "2", "500", "400", "350"))));
         }
 
         [Fact]

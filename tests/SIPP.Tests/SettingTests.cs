@@ -5,7 +5,6 @@ using SIPP.Controller;
 using SIPP.Model;
 using SIPP.Properties;
 using SIPP.View.Admincontrol;
-using SIPP.View.Usercontrols;
 using SIPP.View.Winform;
 using Xunit;
 
@@ -38,8 +37,7 @@ namespace SIPP.Tests
                 controller.TambahMutu("K-300");
             }));
             Db.Exec("UPDATE matrialstok SET stok=1000");
-            Produksi.smn = Produksi.psir = Produksi.sp1 = Produksi.sp2 = Produksi.adt = 1000;
-            Box.Answer(() => new ControllerProduksi().TambahData(new AddProduksi("1/001/PTX-RMC/XII/2026", "1", "Gedung A", "1", "2026-12-10", "08:15:00", "1", "K-300", "12", "8", "8.00", "300", "150", "2", "500", "400", "350")));
+            ProduksiTests.Save("K-300");
             Assert.Equal("425000.00", Db.Scalar("SELECT unitprice FROM invoice"));
             Assert.Equal("K-300", Db.Scalar("SELECT GROUP_CONCAT(mutu) FROM tblhargamutu"));
         }
@@ -64,11 +62,7 @@ namespace SIPP.Tests
             string id = Db.Scalar("SELECT id FROM admin WHERE username='op1'");
             Assert.Equal("4", Db.Scalar("SELECT status FROM admin WHERE id=" + id));
             Box.Answer(() => controller.UbahDataWithoutPassword("Operator Satu", "op1", "3", id));
-            Login login = new Login();
-            login.Show();
-            login.Controls["Username"].Text = "op1";
-            login.Controls["Password"].Text = "rahasia";
-            Assert.Empty(Box.Answer(() => ((Button)login.Controls["TombolLogin"]).PerformClick()));
+            Login login = LoginTests.TryLogin("op1", "rahasia");
             Assert.Equal("3", Settings.Default.Status);
             Assert.Equal("Operator Satu", Settings.Default.Name);
             Application.OpenForms.OfType<Dashboard>().Single().Dispose();
