@@ -293,7 +293,7 @@ namespace SIPP.View.Usercontrols
 				}
 				else if (invoicestatus == "rekapvolume")
 				{
-					DataTable.DataSource = connection.ShowDataInGridView("SELECT inv.id, inv.datecread, cst.namaptcv, CONCAT(inv.itemname, ' ',inv.mutu) AS deskripsi, inv.mutu, SUM(inv.volume) AS vol, inv.unitprice, (inv.unitprice * SUM(inv.volume)) AS total FROM invoice inv INNER JOIN customer cst ON cst.id= inv.idcustomer INNER JOIN produksi prd ON prd.nodoket=inv.nodoket WHERE inv.idcustomer='" + paramid + "' AND inv.namaproyek='" + paramfindpro + "' AND inv.status='" + statuspaid + "' AND inv.mutu='" + paramStatus + "' AND inv.datecread BETWEEN '" + tglawal + "' AND '" + tglakir + "' GROUP BY inv.mutu, inv.namaproyek");
+					DataTable.DataSource = connection.ShowDataInGridView("SELECT inv.id, inv.datecread, cst.namaptcv, CONCAT(inv.itemname, ' ',inv.mutu) AS deskripsi, inv.mutu, SUM(inv.volume) AS vol, inv.unitprice, (inv.unitprice * SUM(inv.volume)) AS total FROM invoice inv INNER JOIN customer cst ON cst.id= inv.idcustomer INNER JOIN produksi prd ON prd.nodoket=inv.nodoket WHERE inv.idcustomer='" + paramid + "' AND inv.namaproyek='" + paramfindpro + "' AND inv.status='" + statuspaid + "' AND inv.mutu='" + paramStatus + "' AND inv.datecread BETWEEN '" + tglawal + "' AND '" + tglakir + "' GROUP BY inv.mutu, inv.namaproyek, inv.datecread");
 				}
 				else if (invoicestatus == "rekappengiriman")
 				{

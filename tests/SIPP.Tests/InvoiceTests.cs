@@ -1,4 +1,9 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Guna.UI2.WinForms;
 using SIPP.Controller;
+using SIPP.View.Usercontrols;
 using Xunit;
 
 namespace SIPP.Tests
@@ -21,6 +26,27 @@ namespace SIPP.Tests
             }));
             Assert.Equal("1 paid,2 unpaid,3 unpaid", Db.Scalar("SELECT GROUP_CONCAT(nodoket, ' ', status ORDER BY nodoket) FROM invoice"));
             Assert.Equal("012/01/001/ABP-INV-PBG/XII/2026|1|2026-12-10|2450000.00|2027-01-10", Db.Scalar("SELECT CONCAT_WS('|', noinvoice, idcustomer, orderdate, price, duedate) FROM invoicehistory"));
+        }
+
+        [Fact]
+        public void RekapitulasiHasOneRowPerDeliveryDay()
+        {
+            Db.Exec("INSERT INTO customer (namaptcv, alamatptcv) VALUES ('PT Maju', 'Purbalingga')");
+            Db.Exec("INSERT INTO customerproyek (tglinput, idcustomer, namaproyek, lokasi, penanggungjawab, jarak, nokontrak) VALUES (NOW(), 1, 'Gedung A', 'Purwokerto', 'Pak Budi', '12', '001/KTR')");
+            Db.Exec("INSERT INTO tblhargamutu (mutu) VALUES ('K225')");
+            Db.Exec("INSERT INTO produksi (nodoket, idcustomer, namaproyek, idkendaraan, tanggalpengiriman, jamberangkat, ritke, mutu, slump, volume, komulatif, semen, air, adiktif, pasir, split1, split2) VALUES " +
+                "('1', 1, 'Gedung A', 1, '2026-12-08', '08:00:00', 1, 'K225', '12', 7, 7, 1, 1, 1, 1, 1, 1), ('2', 1, 'Gedung A', 1, '2026-12-09', '08:00:00', 2, 'K225', '12', 5, 12, 1, 1, 1, 1, 1, 1)");
+            Db.Exec("INSERT INTO invoice (datecread, idcustomer, namaproyek, itemname, mutu, volume, unitprice, status, nodoket) VALUES " +
+                "('2026-12-08', 1, 'Gedung A', 'Beton Ready Mix', 'K225', 7, 350000, 'unpaid', '1'), ('2026-12-09', 1, 'Gedung A', 'Beton Ready Mix', 'K225', 5, 350000, 'unpaid', '2')");
+            Invoice screen = Ui.Show(new Invoice());
+            Ui.Field<Guna2Button>(screen, "guna2Button2").PerformClick();
+            Ui.Field<Guna2ImageButton>(screen, "getCustomer").PerformClick();
+            Ui.Field<Guna2DateTimePicker>(screen, "Tanggalinvoice").Value = new DateTime(2026, 12, 1);
+            Ui.Field<Guna2DateTimePicker>(screen, "invoicePo").Value = new DateTime(2026, 12, 31);
+            Ui.Field<Guna2Button>(screen, "TombolCariInvoice").PerformClick();
+            DataGridView grid = Ui.Field<DataGridView>(screen, "DataTable");
+            Assert.Equal("08 7,09 5", string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(row => ((DateTime)row.Cells[1].Value).ToString("dd") + " " + row.Cells[5].Value)));
+            screen.FindForm().Dispose();
         }
     }
 }

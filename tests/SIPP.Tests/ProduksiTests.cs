@@ -1,3 +1,6 @@
+using System;
+using System.Windows.Forms;
+using Guna.UI2.WinForms;
 using SIPP.Controller;
 using SIPP.Model;
 using SIPP.View.Usercontrols;
@@ -47,6 +50,19 @@ namespace SIPP.Tests
             Assert.Equal(new[] { "Informasi" }, Box.Answer(() => new ControllerProduksi().UbahData(new UpdateProduksi(Doket, "K225", "1", "10", "10.00", "300", "150", "2", "500", "400", "350"), id)));
             Assert.Equal("10|10.00", Db.Scalar("SELECT CONCAT_WS('|', volume, komulatif) FROM produksi"));
             Assert.Equal("10", Db.Scalar("SELECT volume FROM invoice"));
+        }
+
+        [Fact]
+        public void RekapPerTanggalIncludesTheEndDay()
+        {
+            Save();
+            Db.Exec("INSERT INTO customerproyek (tglinput, idcustomer, namaproyek, lokasi, penanggungjawab, jarak, nokontrak) VALUES (NOW(), 1, 'Gedung A', 'Purwokerto', 'Pak Budi', '12', '001/KTR')");
+            Produksi screen = Ui.Show(new Produksi());
+            Ui.Field<Guna2DateTimePicker>(screen, "rkTglAwl").Value = DateTime.Today;
+            Ui.Field<Guna2DateTimePicker>(screen, "rkTglAkr").Value = DateTime.Today;
+            Ui.Field<Guna2Button>(screen, "CariRekap").PerformClick();
+            Assert.Equal(Doket, Ui.Field<DataGridView>(screen, "DataTable").Rows[0].Cells[1].Value);
+            screen.FindForm().Dispose();
         }
     }
 }

@@ -268,7 +268,7 @@ namespace SIPP.View.Usercontrols
             try
             {
 
-                DataTable.DataSource = connection.ShowDataInGridView("SELECT prd.id, prd.nodoket, prd.tanggalpengiriman, prd.jamberangkat, cs.namaptcv, prd.namaproyek, pryk.jarak, prd.ritke, ken.nm_driver, ken.no_pol, prd.mutu, prd.slump, prd.volume, prd.komulatif, prd.semen, prd.air, prd.adiktif, prd.pasir, prd.split1, prd.split2, pryk.nokontrak, pryk.lokasi FROM produksi prd INNER JOIN customer cs ON cs.id= prd.idcustomer INNER JOIN customerproyek pryk ON pryk.namaproyek= prd.namaproyek AND pryk.idcustomer = prd.idcustomer INNER JOIN kendaraan ken ON ken.id= prd.idkendaraan WHERE prd.datecread BETWEEN '" + kemarin + "' AND '" + today + "' GROUP BY prd.id ASC");
+                DataTable.DataSource = connection.ShowDataInGridView("SELECT prd.id, prd.nodoket, prd.tanggalpengiriman, prd.jamberangkat, cs.namaptcv, prd.namaproyek, pryk.jarak, prd.ritke, ken.nm_driver, ken.no_pol, prd.mutu, prd.slump, prd.volume, prd.komulatif, prd.semen, prd.air, prd.adiktif, prd.pasir, prd.split1, prd.split2, pryk.nokontrak, pryk.lokasi FROM produksi prd INNER JOIN customer cs ON cs.id= prd.idcustomer INNER JOIN customerproyek pryk ON pryk.namaproyek= prd.namaproyek AND pryk.idcustomer = prd.idcustomer INNER JOIN kendaraan ken ON ken.id= prd.idkendaraan WHERE DATE(prd.datecread) BETWEEN '" + kemarin + "' AND '" + today + "' GROUP BY prd.id ASC");
             }
             catch
             {
