@@ -75,7 +75,7 @@ namespace SIPP.Controller
                 connection.OpenConection();
                 connection.ExecuteQueries("DELETE FROM admin WHERE id='" + Escape(id) + "'");
                 status = true;
-                MessageBox.Show("Tambah Data berhasil dilakukan. Silahkan login", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Data berhasil dihapus", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 connection.CloseConnection();
             }
             catch (Exception ex)

@@ -30,10 +30,13 @@ namespace SIPP.Tests
             Db.Exec("INSERT INTO customerproyek (tglinput, idcustomer, namaproyek, lokasi, penanggungjawab, jarak, nokontrak) VALUES (NOW(), 1, 'Gedung A', 'Purwokerto', 'Pak Budi', '12', '001/KTR')");
             Db.Exec("INSERT INTO customermutu (idcustomer, namaproyek) VALUES (1, 'Gedung A')");
             ControllerGeneral controller = new ControllerGeneral();
-            Assert.Equal(new[] { "Informasi", "Informasi", "Gagal" }, Box.Answer(() =>
+            Assert.Equal(new[] { "Informasi", "Informasi", "Gagal", "Informasi" }, Box.Answer(() =>
             {
                 controller.TambahMutu("K-300");
                 controller.UpdateHarga("1", "Gedung A", "K-300", "425000");
+                controller.TambahMutu("K-300");
+                // Clear Database empties the grades but keeps their price columns.
+                new Connection().TruncateTable("tblhargamutu");
                 controller.TambahMutu("K-300");
             }));
             Db.Exec("UPDATE matrialstok SET stok=1000");

@@ -28,14 +28,14 @@ namespace SIPP.Controller
             }
             return success;
         }
-            public bool TambahMutu(string mutu)
+        public bool TambahMutu(string mutu)
         {
             bool success = false;
             try
             {
                 connection.OpenConection();
                 connection.ExecuteQueries("INSERT INTO tblhargamutu (mutu) VALUES ('" + Escape(mutu) + "')");
-                connection.ExecuteQueries("ALTER TABLE customermutu ADD COLUMN `harga_" + mutu.Replace("`", "``") + "` DECIMAL(15,2) NOT NULL DEFAULT 0");
+                connection.ExecuteQueries("ALTER TABLE customermutu ADD COLUMN IF NOT EXISTS `harga_" + mutu.Replace("`", "``") + "` DECIMAL(15,2) NOT NULL DEFAULT 0");
                 success = true;
                 MessageBox.Show("Tambah Data berhasil dilakukan", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 connection.CloseConnection();

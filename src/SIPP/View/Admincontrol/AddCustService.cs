@@ -71,6 +71,7 @@ namespace SIPP.View.Admincontrol
             Nama.Text = "";
             Username.Text = "";
             Password.Text = "";
+            StatusCombo.Visible = false;
             Tombol_Simpan.Visible = true;
             Tombol_Ubah.Visible = false;
             Tombol_Hapus.Visible = false;
@@ -125,6 +126,7 @@ namespace SIPP.View.Admincontrol
                 Username.Text = DataTable.Rows[e.RowIndex].Cells[2].Value.ToString();
                 StatusCombo.SelectedValue = DataTable.Rows[e.RowIndex].Cells[3].Value.ToString();
                 Password.Text = "";
+                StatusCombo.Visible = true;
                 Tombol_Simpan.Visible = false;
                 Tombol_Ubah.Visible = true;
                 Tombol_Hapus.Visible = true;
