@@ -35,10 +35,12 @@ namespace SIPP.Controller
             return new MySqlCommand(query, connection).ExecuteReader();
         }
 
-        public object ShowDataInGridView(string query)
+        public object ShowDataInGridView(string query, params MySqlParameter[] parameters)
         {
             DataTable table = new DataTable();
-            new MySqlDataAdapter(query, Settings.Default.ConnectDatabase).Fill(table);
+            MySqlDataAdapter adapter = new MySqlDataAdapter(query, Settings.Default.ConnectDatabase);
+            adapter.SelectCommand.Parameters.AddRange(parameters);
+            adapter.Fill(table);
             return table;
         }
 

@@ -68,6 +68,20 @@ namespace SIPP.Tests
             Application.DoEvents();
             return screen;
         }
+
+        // Draws one printed page with a screen's own PrintPage handler, as a print or preview does.
+        public static System.Drawing.Bitmap Page(object screen, string handler)
+        {
+            System.Drawing.Bitmap page = new System.Drawing.Bitmap(850, 1100);
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(page))
+            {
+                graphics.Clear(System.Drawing.Color.White);
+                System.Drawing.Rectangle bounds = new System.Drawing.Rectangle(0, 0, 850, 1100);
+                screen.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(screen, new object[] { null, new System.Drawing.Printing.PrintPageEventArgs(graphics, bounds, bounds, null) });
+            }
+            return page;
+        }
     }
 
     // Runs an action and answers each MessageBox that it shows; returns their captions.

@@ -53,6 +53,55 @@ namespace SIPP.Tests
         }
 
         [Fact]
+        public void ChangeRefusesVolumeZeroAndReportsAVolumeItCannotRead()
+        {
+            Save();
+            string id = Db.Scalar("SELECT id FROM produksi");
+            bool changed = true;
+            Assert.Equal(new[] { "Informasi" }, Box.Answer(() => changed = new ControllerProduksi().UbahData(new UpdateProduksi(Doket, "K225", "1", "0", "0.00", "300", "150", "2", "500", "400", "350"), id)));
+            Assert.False(changed);
+            Assert.Equal(new[] { "Gagal" }, Box.Answer(() => changed = new ControllerProduksi().UbahData(new UpdateProduksi(Doket, "K225", "1", "8.5", "8.50", "300", "150", "2", "500", "400", "350"), id)));
+            Assert.False(changed);
+            Assert.Equal("8|8", Db.Scalar("SELECT CONCAT_WS('|', p.volume, i.volume) FROM produksi p JOIN invoice i ON i.nodoket=p.nodoket"));
+        }
+
+        [Fact]
+        public void ATicketWithoutAPriceGetsNoEarlierPriceAndIsNotReportedSaved()
+        {
+            ControllerProduksi controller = new ControllerProduksi();
+            Produksi.smn = Produksi.psir = Produksi.sp1 = Produksi.sp2 = Produksi.adt = 1000;
+            bool saved = false;
+            Assert.Equal(new[] { "Informasi", "Gagal" }, Box.Answer(() =>
+            {
+                controller.TambahData(new AddProduksi("1/001/PTX-RMC/XII/2026", "1", "Gedung A", "1", "2026-12-10", "08:15:00", "1", "K225", "12", "8", "8.00", "300", "150", "2", "500", "400", "350"));
+                saved = controller.TambahData(new AddProduksi("2/002/PTX-RMC/XII/2026", "1", "Gedung B", "1", "2026-12-10", "09:15:00", "1", "K225", "12", "6", "6.00", "300", "150", "2", "500", "400", "350"));
+            }));
+            Assert.False(saved);
+            Assert.Equal("Gedung A 350000.00", Db.Scalar("SELECT GROUP_CONCAT(namaproyek, ' ', unitprice) FROM invoice"));
+        }
+
+        [Fact]
+        public void ANewTicketNumberIsNotOneInUseAfterADeleteAndEveryMaterialMustBeFilled()
+        {
+            Save();
+            Save();
+            Box.Answer(() => new ControllerProduksi().HapusData(Db.Scalar("SELECT MIN(id) FROM produksi")));
+            Db.Exec("INSERT INTO customerproyek (tglinput, idcustomer, namaproyek, lokasi, penanggungjawab, jarak, nokontrak) VALUES (NOW(), 1, 'Gedung A', 'Purwokerto', 'Pak Budi', '12', '001/KTR')");
+            Db.Exec("INSERT INTO perintahproduksi (tglprod, idcustomer, namaproyek, lokasi, rencanaproduksi, rencanamutu) VALUES (NOW(), 1, 'Gedung A', 'Purwokerto', '16', 'K225')");
+            Produksi screen = Ui.Show(new Produksi());
+            Ui.Field<Guna2ImageButton>(screen, "getCustomer").PerformClick();
+            Assert.StartsWith("3/001/PTX-RMC/", Ui.Field<Guna2TextBox>(screen, "Nodoket").Text);
+
+            foreach (string field in new[] { "Slump", "Volume", "Semen", "Air", "Adiktif", "Pasir", "Split2" })
+            {
+                Ui.Field<Guna2TextBox>(screen, field).Text = "5";
+            }
+            Assert.Equal(new[] { "Informasi" }, Box.Answer(() => Ui.Field<Guna2Button>(screen, "Tombol_Simpan").PerformClick()));
+            Assert.Equal("1", Db.Scalar("SELECT COUNT(*) FROM produksi"));
+            screen.FindForm().Dispose();
+        }
+
+        [Fact]
         public void RekapPerTanggalIncludesTheEndDay()
         {
             Save();

@@ -35,16 +35,16 @@ namespace SIPP.Controller
         }
         public bool UbahData(UpdateProduksi produksi,string id)
         {
-            int angka = int.Parse(produksi.Volume);
-            connection.OpenConection();
-            MySqlDataReader reader = (MySqlDataReader)connection.DataReader("SELECT volume, komulatif FROM produksi WHERE nodoket='"+Escape(produksi.Doket)+"'");
-            reader.Read();
-            int a = reader.GetInt32(0);
-            int datekomulatif = reader.GetInt32(1);
-            connection.CloseConnection();
             bool success = false;
             try
             {
+                int angka = int.Parse(produksi.Volume);
+                connection.OpenConection();
+                MySqlDataReader reader = (MySqlDataReader)connection.DataReader("SELECT volume, komulatif FROM produksi WHERE nodoket='"+Escape(produksi.Doket)+"'");
+                reader.Read();
+                int a = reader.GetInt32(0);
+                int datekomulatif = reader.GetInt32(1);
+                connection.CloseConnection();
                 connection.OpenConection();
                 if (int.Parse(produksi.Volume) == 0)
                 {
@@ -55,10 +55,10 @@ namespace SIPP.Controller
                     int komulatifup = (datekomulatif - a) + angka;
                     connection.ExecuteQueries("UPDATE produksi SET komulatif='"+komulatifup.ToString() +"', volume= '"+Escape(produksi.Volume)+"', semen= '"+Escape(produksi.Semen)+"', air= '"+Escape(produksi.Air)+"', adiktif= '"+Escape(produksi.Adiktif)+"', pasir = '"+Escape(produksi.Pasir)+"', split1 = '"+Escape(produksi.Split1)+"', split2 = '"+Escape(produksi.Split2)+"' WHERE id='" + Escape(id) + "'");
                     connection.ExecuteQueries("UPDATE invoice SET volume= '" + Escape(produksi.Volume) + "' WHERE nodoket='" + Escape(produksi.Doket) + "'");
+                    MessageBox.Show("Update Berhasil!", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    success = true;
                 }
                
-                MessageBox.Show("Update Berhasil!", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                success = true;
                 connection.CloseConnection();
             }
             catch (Exception error)
@@ -76,8 +76,6 @@ namespace SIPP.Controller
                 connection.OpenConection();
                 connection.ExecuteQueries("INSERT INTO produksi (nodoket, idcustomer, namaproyek,idkendaraan,tanggalpengiriman,jamberangkat,ritke,mutu,slump,volume,komulatif,semen,air,adiktif,pasir,split1,split2) VALUES ('" + Escape(produksi.Nodoket) + "','" + Escape(produksi.IdCustomer) + "','" + Escape(produksi.Namaproyek) + "','" + Escape(produksi.IdKendaraan) + "', '" + Escape(produksi.TanggalPengiriman) + "','" + Escape(produksi.JamBerangkat) + "','" + Escape(produksi.Ritke) + "','" + Escape(produksi.Mutu) + "', '" + Escape(produksi.Slump) + "', '" + Escape(produksi.Volume) + "', '" + Escape(produksi.Komulatif) + "','" + Escape(produksi.Semen) + "','" + Escape(produksi.Air) + "','" + Escape(produksi.Adiktif) + "', '" + Escape(produksi.Pasir) + "', '" + Escape(produksi.Split1) + "', '" + Escape(produksi.Split2) + "')");
 
-                success = true;
-                MessageBox.Show("Tambah Data berhasil dilakukan", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 connection.CloseConnection();
                 addtoInvoice(produksi.TanggalPengiriman, produksi.IdCustomer, produksi.Namaproyek, produksi.Volume, produksi.Mutu, produksi.Nodoket);
                 updateSemen(produksi.Semen);
@@ -85,6 +83,8 @@ namespace SIPP.Controller
                 updateSplit1(produksi.Split1);
                 updateSplit2(produksi.Split2);
                 updateAdiktif(produksi.Adiktif);
+                success = true;
+                MessageBox.Show("Tambah Data berhasil dilakukan", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception error)
             {
@@ -106,6 +106,8 @@ namespace SIPP.Controller
             }
             else
             {
+                // No price for this project and grade: no price from an earlier ticket either.
+                unitprice = null;
                 connection.CloseConnection();
             }
 

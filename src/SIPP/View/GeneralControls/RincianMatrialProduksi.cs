@@ -48,9 +48,9 @@ namespace SIPP.View.GeneralControls
             {
                 DataTable.DataSource = connection.ShowDataInGridView("SELECT nodoket,tanggalpengiriman,idcustomer,namaproyek,mutu,air,semen,pasir,split1,split2,adiktif FROM produksi WHERE idcustomer='" + EscapeSql(namapelanggan) + "' AND namaproyek='" + EscapeSql(proyekpelanggan) + "' AND tanggalpengiriman BETWEEN '" + EscapeSql(tanggalawal) + "' AND '" + EscapeSql(tanggalakir) + "' ");
             }
-            catch
+            catch (Exception ex)
             {
-                MessageBox.Show("Data Masih kosong!", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             comPelanggan.DropDownHeight = 250;
@@ -147,6 +147,8 @@ namespace SIPP.View.GeneralControls
             printDoc.PrintPage += printRekapPengiriman;
             ppvDialog.Document = printDoc;
             ppvDialog.ShowDialog();
+            ppvDialog.Dispose();
+            printDoc.Dispose();
         }
 
         private void tmblPrint_Click(object sender, EventArgs e)
@@ -310,19 +312,24 @@ namespace SIPP.View.GeneralControls
             catch (Exception ex)
             {
                 MessageBox.Show("no data" + ex);
+                numberOfItemsPrinted = 0;
+                itemPerPage = 0;
+                ItemCount = 1;
             }
-
-
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 45, 150, 45, 155 + y); //posisi garis vertical No. doket
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 80, 150, 80, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 260, 150, 260, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 400, 150, 400, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 470, 150, 470, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 540, 150, 540, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 610, 150, 610, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 680, 150, 680, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 740, 150, 740, 155 + y);
-            e.Graphics.DrawLine(new Pen(Color.Black, 1), 800, 150, 800, 155 + y);
+            finally
+            {
+                // Every page gets its column lines, also one that returns early to go on to the next page.
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 45, 150, 45, 155 + y); //posisi garis vertical No. doket
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 80, 150, 80, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 260, 150, 260, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 400, 150, 400, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 470, 150, 470, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 540, 150, 540, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 610, 150, 610, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 680, 150, 680, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 740, 150, 740, 155 + y);
+                e.Graphics.DrawLine(new Pen(Color.Black, 1), 800, 150, 800, 155 + y);
+            }
         }
 
         private void itemrowrekapppengiriman(PrintPageEventArgs e, string nodoket, string mutu, string air, string semen, string pasir, string split1, string split2, string adiktif, float lokasi)

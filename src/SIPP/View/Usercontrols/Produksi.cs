@@ -9,6 +9,7 @@ using static SIPP.Controller.Connection;
 using SIPP.Controller;
 using SIPP.Model;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using SIPP.Properties;
 
@@ -241,10 +242,10 @@ namespace SIPP.View.Usercontrols
                     "GROUP BY prd.id ASC");
 
             }
-            catch
+            catch (Exception ex)
             {
-                MessageBox.Show("Data Masih kosong!", "Informasi",
-                MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(ex.Message, "Gagal",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -262,18 +263,18 @@ namespace SIPP.View.Usercontrols
         private void CariRekap_Click(object sender, EventArgs e)
         {
 
-            kemarin = rkTglAwl.Text;
+            string awal = rkTglAwl.Text;
             string today = rkTglAkr.Text;
 
             try
             {
 
-                DataTable.DataSource = connection.ShowDataInGridView("SELECT prd.id, prd.nodoket, prd.tanggalpengiriman, prd.jamberangkat, cs.namaptcv, prd.namaproyek, pryk.jarak, prd.ritke, ken.nm_driver, ken.no_pol, prd.mutu, prd.slump, prd.volume, prd.komulatif, prd.semen, prd.air, prd.adiktif, prd.pasir, prd.split1, prd.split2, pryk.nokontrak, pryk.lokasi FROM produksi prd INNER JOIN customer cs ON cs.id= prd.idcustomer INNER JOIN customerproyek pryk ON pryk.namaproyek= prd.namaproyek AND pryk.idcustomer = prd.idcustomer INNER JOIN kendaraan ken ON ken.id= prd.idkendaraan WHERE DATE(prd.datecread) BETWEEN '" + kemarin + "' AND '" + today + "' GROUP BY prd.id ASC");
+                DataTable.DataSource = connection.ShowDataInGridView("SELECT prd.id, prd.nodoket, prd.tanggalpengiriman, prd.jamberangkat, cs.namaptcv, prd.namaproyek, pryk.jarak, prd.ritke, ken.nm_driver, ken.no_pol, prd.mutu, prd.slump, prd.volume, prd.komulatif, prd.semen, prd.air, prd.adiktif, prd.pasir, prd.split1, prd.split2, pryk.nokontrak, pryk.lokasi FROM produksi prd INNER JOIN customer cs ON cs.id= prd.idcustomer INNER JOIN customerproyek pryk ON pryk.namaproyek= prd.namaproyek AND pryk.idcustomer = prd.idcustomer INNER JOIN kendaraan ken ON ken.id= prd.idkendaraan WHERE DATE(prd.datecread) BETWEEN @awal AND @akhir GROUP BY prd.id ASC", new MySqlParameter("@awal", awal), new MySqlParameter("@akhir", today));
             }
-            catch
+            catch (Exception ex)
             {
-                MessageBox.Show("Data Masih kosong!", "Informasi",
-                MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(ex.Message, "Gagal",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         //Stop Search Data
@@ -452,18 +453,19 @@ namespace SIPP.View.Usercontrols
 
 
                 connection.OpenConection();
-                MySqlDataReader line = connection.DataReader("SELECT id FROM produksi");
+                MySqlDataReader line = connection.DataReader("SHOW TABLE STATUS LIKE 'produksi'");
                 DataTable dtline = new DataTable();
                 dtline.Load(line);
-                rowcount = dtline.Rows.Count + 1; // Take the number of rows + 1
+                rowcount = Convert.ToInt32(dtline.Rows[0]["Auto_increment"]); // The id that the next ticket gets, so a deleted ticket's number is not given again
                 Nodoket.Text = rowcount + "/" + idproyek + "/PTX-RMC/" + romaMonth + "/" + currentYear;
                 connection.CloseConnection();
 
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                connection.CloseConnection();
+                MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -542,8 +544,8 @@ namespace SIPP.View.Usercontrols
                         Volume.Text = "0";
                     }
 
-                    double Convert1 = Math.Round(Convert.ToDouble(Volume.Text.Replace(".", ",")), 2, MidpointRounding.AwayFromZero);
-                    double Convert2 = Math.Round(lineritke.GetDouble(0), 2, MidpointRounding.AwayFromZero);
+                    double Convert1 = Math.Round(Convert.ToDouble(Volume.Text, CultureInfo.InvariantCulture), 2, MidpointRounding.AwayFromZero);
+                    double Convert2 = Math.Round(lineritke.IsDBNull(0) ? 0 : lineritke.GetDouble(0), 2, MidpointRounding.AwayFromZero);
 
                     double sumoforeach = (Convert1 + Convert2);
                     Komulatif.Text = string.Format(@"{0:0.00}", sumoforeach).Replace(",", ".");
@@ -731,7 +733,7 @@ namespace SIPP.View.Usercontrols
                 MutuCombo.Text == "" || Slump.Text == "" ||
                 Nodoket.Text == "" || Jarak.Text == "" || Ritke.Text == "" ||
                 Volume.Text == "" || Semen.Text == "" || Air.Text == "" ||
-               Adiktif.Text == "" || Pasir.Text == "")
+               Adiktif.Text == "" || Pasir.Text == "" || Split1.Text == "" || Split2.Text == "")
             {
                 MessageBox.Show("Masih ada Form yang kosong!", "Informasi",
                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
