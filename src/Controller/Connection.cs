@@ -80,7 +80,10 @@ namespace SIPP.Controller
                         for (int i = 0; i < values.Length; i++)
                         {
                             object value = row[i];
-                            values[i] = value is DBNull ? "NULL" : "'" + MySqlHelper.EscapeString(value is DateTime date ? date.ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(value, CultureInfo.InvariantCulture)) + "'";
+                            values[i] = value is DBNull ? "NULL"
+                                : value is byte[] bytes ? "X'" + BitConverter.ToString(bytes).Replace("-", "") + "'"
+                                : value is bool flag ? (flag ? "1" : "0")
+                                : "'" + MySqlHelper.EscapeString(value is DateTime date ? date.ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(value, CultureInfo.InvariantCulture)) + "'";
                         }
                         sql.AppendLine("INSERT INTO " + name + " VALUES (" + string.Join(", ", values) + ");");
                     }

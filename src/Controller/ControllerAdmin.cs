@@ -26,6 +26,7 @@ namespace SIPP.Controller
             }
             catch (Exception ex)
             {
+                connection.CloseConnection();
                 MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return status;
@@ -44,6 +45,7 @@ namespace SIPP.Controller
             }
             catch (Exception ex)
             {
+                connection.CloseConnection();
                 MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return status;
@@ -62,6 +64,7 @@ namespace SIPP.Controller
             }
             catch (Exception ex)
             {
+                connection.CloseConnection();
                 MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return stats;
@@ -80,6 +83,7 @@ namespace SIPP.Controller
             }
             catch (Exception ex)
             {
+                connection.CloseConnection();
                 MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return status;
@@ -98,6 +102,7 @@ namespace SIPP.Controller
             }
             catch (Exception ex)
             {
+                connection.CloseConnection();
                 MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return status;

@@ -267,7 +267,7 @@ namespace SIPP.View.Usercontrols
 				connection.CloseConnection();
 			}
 			connection.OpenConection();
-			MySqlDataReader mySqlDataReader2 = connection.DataReader("SELECT * FROM invoice WHERE status='paid' GROUP BY idcustomer, status");
+			MySqlDataReader mySqlDataReader2 = connection.DataReader("SELECT noinvoice FROM invoicehistory GROUP BY noinvoice");
 			DataTable dataTable = new DataTable();
 			dataTable.Load(mySqlDataReader2);
 			rowcount = dataTable.Rows.Count;
@@ -555,6 +555,8 @@ namespace SIPP.View.Usercontrols
 				printPreviewDialog.Document = printDocument;
 				printPreviewDialog.ShowDialog();
 			}
+			printPreviewDialog.Dispose();
+			printDocument.Dispose();
 		}
 
 		private void btnPrint_Click(object sender, EventArgs e)
@@ -702,7 +704,7 @@ namespace SIPP.View.Usercontrols
 				RectangleF layoutRectangle = new RectangleF(num + 455f, 315f, 300f, 0f);
 				RectangleF layoutRectangle2 = new RectangleF(num + 500f, 340f, 255f, 0f);
 				RectangleF layoutRectangle3 = new RectangleF(num + 500f, 367f, 255f, 0f);
-				e.Graphics.DrawString(noinvoice.ToString(), font9, Brushes.Black, layoutRectangle, format);
+				e.Graphics.DrawString(noinvoice, font9, Brushes.Black, layoutRectangle, format);
 				e.Graphics.DrawString(Tanggalinvoice.Text, font9, Brushes.Black, layoutRectangle2, format);
 				e.Graphics.DrawString(invoicePo.Text, font9, Brushes.Black, layoutRectangle3, format);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
@@ -751,6 +753,9 @@ namespace SIPP.View.Usercontrols
 			catch (Exception ex)
 			{
 				MessageBox.Show("no data" + ex);
+				numberOfItemsPrinted = 0;
+				itemPerPage = 0;
+				ItemCount = 1;
 			}
 			float num9 = 100f;
 			float num10 = 340f;
@@ -911,6 +916,9 @@ namespace SIPP.View.Usercontrols
 			catch (Exception ex)
 			{
 				MessageBox.Show("no data" + ex);
+				numberOfItemsPrinted = 0;
+				itemPerPage = 0;
+				ItemCount = 1;
 			}
 			float num9 = 100f;
 			float num13 = 340f;
@@ -1097,7 +1105,7 @@ namespace SIPP.View.Usercontrols
 			totalrekapvolume = 0.0;
 			foreach (DataGridViewRow item in (IEnumerable)DataTable.Rows)
 			{
-				totalrekapvolume = double.Parse(item.Cells[5].Value.ToString().Replace(".", ",")) + totalrekapvolume;
+				totalrekapvolume = Convert.ToDouble(item.Cells[5].Value, CultureInfo.InvariantCulture) + totalrekapvolume;
 			}
 		}
 
@@ -1227,6 +1235,9 @@ namespace SIPP.View.Usercontrols
 			catch (Exception ex)
 			{
 				MessageBox.Show("no data" + ex);
+				numberOfItemsPrinted = 0;
+				itemPerPage = 0;
+				ItemCount = 1;
 			}
 		}
 
@@ -1338,7 +1349,7 @@ namespace SIPP.View.Usercontrols
 			totalrekappengiriman = 0.0;
 			foreach (DataGridViewRow item in (IEnumerable)DataTable.Rows)
 			{
-				totalrekappengiriman = double.Parse(item.Cells[7].Value.ToString().Replace(".", ",")) + totalrekappengiriman;
+				totalrekappengiriman = Convert.ToDouble(item.Cells[7].Value, CultureInfo.InvariantCulture) + totalrekappengiriman;
 			}
 		}
 
@@ -1463,6 +1474,9 @@ namespace SIPP.View.Usercontrols
 			catch (Exception ex)
 			{
 				MessageBox.Show("no data" + ex);
+				numberOfItemsPrinted = 0;
+				itemPerPage = 0;
+				ItemCount = 1;
 			}
 		}
 

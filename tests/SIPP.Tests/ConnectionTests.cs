@@ -20,13 +20,15 @@ namespace SIPP.Tests
         public void BackupFileRecreatesTablesAndRows()
         {
             Db.Exec("INSERT INTO customer (namaptcv, alamatptcv) VALUES ('PT O''Neil', 'Jl. A\nB')");
+            Db.Exec("CREATE TABLE arsip (aktif TINYINT(1), isi BLOB); INSERT INTO arsip VALUES (1, 0x00FF27)");
             string file = null;
             Assert.Equal(new[] { "Informasi" }, Box.Answer(() => file = new Connection().Backup_Database()));
-            Db.Exec("DROP TABLE customer; DROP TABLE company");
+            Db.Exec("DROP TABLE customer; DROP TABLE company; DROP TABLE arsip");
             Db.Exec(File.ReadAllText(file));
             File.Delete(file);
             Assert.Equal("PT O'Neil|Jl. A\nB", Db.Scalar("SELECT CONCAT(namaptcv, '|', alamatptcv) FROM customer"));
             Assert.Equal("PT. ABP", Db.Scalar("SELECT cpname FROM company WHERE id=1"));
+            Assert.Equal("1 00FF27", Db.Scalar("SELECT CONCAT(aktif, ' ', HEX(isi)) FROM arsip"));
         }
 
         [Fact]

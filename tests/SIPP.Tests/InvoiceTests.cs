@@ -48,5 +48,22 @@ namespace SIPP.Tests
             Assert.Equal("08 7,09 5", string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(row => ((DateTime)row.Cells[1].Value).ToString("dd") + " " + row.Cells[5].Value)));
             screen.FindForm().Dispose();
         }
+
+        [Fact]
+        public void PreviewBeforeASearchDrawsAndANewInvoiceGetsTheNextNumber()
+        {
+            Invoice screen = Ui.Show(new Invoice());
+            Ui.Page(screen, "previewInvoice_PrintPage");
+
+            Db.Exec("INSERT INTO customer (namaptcv, alamatptcv) VALUES ('PT Maju', 'Purbalingga')");
+            Db.Exec("INSERT INTO customerproyek (tglinput, idcustomer, namaproyek, lokasi, penanggungjawab, jarak, nokontrak) VALUES (NOW(), 1, 'Gedung A', 'Purwokerto', 'Pak Budi', '12', '001/KTR')");
+            Db.Exec("INSERT INTO produksi (nodoket, idcustomer, namaproyek, idkendaraan, tanggalpengiriman, jamberangkat, ritke, mutu, slump, volume, komulatif, semen, air, adiktif, pasir, split1, split2) VALUES ('1', 1, 'Gedung A', 1, '2026-12-08', '08:00:00', 1, 'K225', '12', 7, 7, 1, 1, 1, 1, 1, 1)");
+            Db.Exec("INSERT INTO invoice (datecread, idcustomer, namaproyek, itemname, mutu, volume, unitprice, status, nodoket) VALUES ('2026-12-08', 1, 'Gedung A', 'Beton Ready Mix', 'K225', 7, 350000, 'paid', '1')");
+            Db.Exec("INSERT INTO invoicehistory (noinvoice, idcustomer, orderdate, price, duedate) VALUES ('012/01/001/ABP-INV-PBG/XII/2026', 1, '2026-12-01', 2450000, '2027-01-01'), ('012/02/001/ABP-INV-PBG/XII/2026', 1, '2026-12-08', 2450000, '2027-01-08')");
+            Ui.Field<Guna2ImageButton>(screen, "getCustomer").PerformClick();
+            Ui.Field<Guna2Button>(screen, "TombolCariInvoice").PerformClick();
+            Assert.StartsWith("012/03/001/ABP-INV-PBG/", Ui.Field<string>(screen, "noinvoice"));
+            screen.FindForm().Dispose();
+        }
     }
 }

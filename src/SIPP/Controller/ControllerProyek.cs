@@ -27,6 +27,7 @@ namespace SIPP.Controller
             }
             catch (Exception error)
             {
+                connection.CloseConnection();
                 MessageBox.Show(error.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return success;
@@ -38,17 +39,20 @@ namespace SIPP.Controller
             try
             {
                 connection.OpenConection();
+                connection.ExecuteQueries("START TRANSACTION");
                 connection.ExecuteQueries("UPDATE invoice SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
                 connection.ExecuteQueries("UPDATE produksi SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
                 connection.ExecuteQueries("UPDATE perintahproduksi SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
                 connection.ExecuteQueries("UPDATE customermutu SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
                 connection.ExecuteQueries("UPDATE customerproyek SET namaproyek='" + Escape(proyek.NamaProyek) + "',lokasi='" + Escape(proyek.Lokasi) + "',penanggungjawab='" + Escape(proyek.Penanggungjawab) + "',jarak='" + Escape(proyek.Jarak) + "',nokontrak='" + Escape(proyek.NoKontrak) + "' WHERE id='" + Escape(id) + "'");
+                connection.ExecuteQueries("COMMIT");
                 success = true;
                 MessageBox.Show("Ubah Data berhasil dilakukan", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 connection.CloseConnection();
             }
             catch (Exception error)
             {
+                connection.CloseConnection();
                 MessageBox.Show(error.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return success;
@@ -66,6 +70,7 @@ namespace SIPP.Controller
             }
             catch (Exception error)
             {
+                connection.CloseConnection();
                 MessageBox.Show(error.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return success;

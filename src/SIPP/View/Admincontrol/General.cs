@@ -65,6 +65,7 @@ namespace SIPP.View.Admincontrol
             }
             catch (Exception ex)
             {
+                connection.CloseConnection();
                 MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

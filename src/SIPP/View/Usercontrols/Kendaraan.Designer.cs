@@ -167,11 +167,11 @@ namespace SIPP.View.Usercontrols
 
         private void DataTable_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            Tombol_Simpan.Visible = false;
-            Tombol_Ubah.Visible = true;
-            Tombol_Hapus.Visible = true;
             if (e.RowIndex >= 0)
             {
+                Tombol_Simpan.Visible = false;
+                Tombol_Ubah.Visible = true;
+                Tombol_Hapus.Visible = true;
                 id = DataTable.Rows[e.RowIndex].Cells[0].Value.ToString();
                 Nama.Text = DataTable.Rows[e.RowIndex].Cells[1].Value.ToString();
                 NoPol.Text = DataTable.Rows[e.RowIndex].Cells[2].Value.ToString();
