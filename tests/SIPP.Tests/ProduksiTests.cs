@@ -81,7 +81,7 @@ namespace SIPP.Tests
         }
 
         [Fact]
-        public void ANewTicketNumberIsNotOneInUseAfterADeleteAndEveryMaterialMustBeFilled()
+        public void ANewTicketNumberIsNotOneInUseAfterADeleteAndTheMaterialsAreChecked()
         {
             Save();
             Save();
@@ -97,6 +97,9 @@ namespace SIPP.Tests
                 Ui.Field<Guna2TextBox>(screen, field).Text = "5";
             }
             Assert.Equal(new[] { "Informasi" }, Box.Answer(() => Ui.Field<Guna2Button>(screen, "Tombol_Simpan").PerformClick()));
+            Ui.Field<Guna2TextBox>(screen, "Split1").Text = "5";
+            Ui.Field<Guna2TextBox>(screen, "Semen").Text = "300.5";
+            Assert.Equal(new[] { "Gagal" }, Box.Answer(() => Ui.Field<Guna2Button>(screen, "Tombol_Simpan").PerformClick()));
             Assert.Equal("1", Db.Scalar("SELECT COUNT(*) FROM produksi"));
             screen.FindForm().Dispose();
         }

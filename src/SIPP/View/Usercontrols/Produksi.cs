@@ -740,11 +740,20 @@ namespace SIPP.View.Usercontrols
             }
             else
             {
-                int inta = Convert.ToInt32(Adiktif.Text);
-                int ints = Convert.ToInt32(Semen.Text);
-                int intp = Convert.ToInt32(Pasir.Text);
-                int int1 = Convert.ToInt32(Split1.Text);
-                int int2 = Convert.ToInt32(Split2.Text);
+                int inta, ints, intp, int1, int2;
+                try
+                {
+                    inta = Convert.ToInt32(Adiktif.Text);
+                    ints = Convert.ToInt32(Semen.Text);
+                    intp = Convert.ToInt32(Pasir.Text);
+                    int1 = Convert.ToInt32(Split1.Text);
+                    int2 = Convert.ToInt32(Split2.Text);
+                }
+                catch (FormatException ex)
+                {
+                    MessageBox.Show(ex.Message, "Gagal", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 if (adt < inta || smn < ints || psir < intp || sp1 < int1 || sp2 < int2)
                 {
