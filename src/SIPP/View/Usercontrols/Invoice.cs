@@ -3,7 +3,6 @@ using MySql.Data.MySqlClient;
 using SIPP.Controller;
 using SIPP.Properties;
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -204,8 +203,8 @@ namespace SIPP.View.Usercontrols
 
 		protected void CariPtCv_TextChanged(object sender, EventArgs e)
 		{
-			string text = CariPtCv.Text;
-			if (text == null || string.IsNullOrEmpty(text))
+			string PtCv = CariPtCv.Text;
+			if (PtCv == null || string.IsNullOrEmpty(PtCv))
 			{
 				string item = "Nama Pt / Cv";
 				if (!Namaptcv.Items.Contains(item))
@@ -216,7 +215,7 @@ namespace SIPP.View.Usercontrols
 				}
 				return;
 			}
-			string xQuery = "SELECT cust.id, cust.namaptcv FROM customer cust INNER JOIN produksi prd ON prd.idcustomer= cust.id WHERE namaptcv LIKE '%' '" + MySqlHelper.EscapeString(text) + "' '%' GROUP BY cust.id";
+			string xQuery = "SELECT cust.id, cust.namaptcv FROM customer cust INNER JOIN produksi prd ON prd.idcustomer= cust.id WHERE namaptcv LIKE '%' '" + MySqlHelper.EscapeString(PtCv) + "' '%' GROUP BY cust.id";
 			object dataToDropDown = connection.GetDataToDropDown(xQuery);
 			Namaptcv.DataSource = dataToDropDown;
 			Namaptcv.ValueMember = "id";
@@ -271,9 +270,7 @@ namespace SIPP.View.Usercontrols
 			DataTable dataTable = new DataTable();
 			dataTable.Load(mySqlDataReader2);
 			rowcount = dataTable.Rows.Count;
-			int num = rowcount + 1;
-			string text = num.ToString();
-			noinvoice = "012/0" + text + "/" + idproyek + "/ABP-INV-PBG/" + romaMonth + "/" + currentYear;
+			noinvoice = "012/0" + (rowcount + 1) + "/" + idproyek + "/ABP-INV-PBG/" + romaMonth + "/" + currentYear;
 			connection.CloseConnection();
 		}
 
@@ -315,7 +312,7 @@ namespace SIPP.View.Usercontrols
 		public void calcpublic()
 		{
 			totalitemprice = 0.0;
-			foreach (DataGridViewRow item in (IEnumerable)DataTable.Rows)
+			foreach (DataGridViewRow item in DataTable.Rows)
 			{
 				totalitemprice = double.Parse(item.Cells[7].Value.ToString()) + totalitemprice;
 			}
@@ -611,7 +608,7 @@ namespace SIPP.View.Usercontrols
 
 		private void previewInvoice_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			string text = Convert.ToString(ComboProyek.SelectedValue);
+			string namaproyek = Convert.ToString(ComboProyek.SelectedValue);
 			connection.OpenConection();
 			string xQuery = "SELECT * FROM company WHERE Id=1";
 			MySqlDataReader mySqlDataReader = connection.DataReader(xQuery);
@@ -637,8 +634,7 @@ namespace SIPP.View.Usercontrols
 			string rowqty = "";
 			string rowprice = "";
 			string rowamount = "";
-			float num = 45f;
-			float num8 = 0f;
+			float lokasi = 0f;
 			using (Font font = new Font("Segoe UI", 35f, FontStyle.Bold, GraphicsUnit.Point))
 			{
 				RectangleF layoutRectangle = new RectangleF(35f, 150f, 490f, 65f);
@@ -647,49 +643,49 @@ namespace SIPP.View.Usercontrols
 			}
 			using (Font font2 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 215f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 215f, 490f, 40f);
 				e.Graphics.DrawString(invoicecpname, font2, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font3 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 235f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 235f, 490f, 40f);
 				e.Graphics.DrawString(invoicecpaddrss + " " + invoicecpkab, font3, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font4 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 255f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 255f, 490f, 40f);
 				e.Graphics.DrawString("Telp : " + invoicecpkontak, font4, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font5 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 275f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 275f, 490f, 40f);
 				e.Graphics.DrawString("Email : " + invoicecpemail, font5, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font6 = new Font("Segoe UI", 12f, FontStyle.Bold, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 315f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 315f, 490f, 40f);
 				e.Graphics.DrawString("BILL TO", font6, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font7 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 345f, 490f, 40f);
-				RectangleF layoutRectangle2 = new RectangleF(num, 370f, 490f, 40f);
-				RectangleF layoutRectangle3 = new RectangleF(num, 395f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 345f, 490f, 40f);
+				RectangleF layoutRectangle2 = new RectangleF(leftMargin, 370f, 490f, 40f);
+				RectangleF layoutRectangle3 = new RectangleF(leftMargin, 395f, 490f, 40f);
 				e.Graphics.DrawString("Nama Pelanggan : " + namapt, font7, Brushes.Black, layoutRectangle);
-				e.Graphics.DrawString("Nama Proyek : " + text, font7, Brushes.Black, layoutRectangle2);
+				e.Graphics.DrawString("Nama Proyek : " + namaproyek, font7, Brushes.Black, layoutRectangle2);
 				e.Graphics.DrawString("Alamat Pelanggan : " + alamatpt, font7, Brushes.Black, layoutRectangle3);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font8 = new Font("Segoe UI", 13f, FontStyle.Bold, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num + 300f, 315f, 490f, 40f);
-				RectangleF layoutRectangle2 = new RectangleF(num + 300f, 340f, 490f, 40f);
-				RectangleF layoutRectangle3 = new RectangleF(num + 300f, 365f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin + 300f, 315f, 490f, 40f);
+				RectangleF layoutRectangle2 = new RectangleF(leftMargin + 300f, 340f, 490f, 40f);
+				RectangleF layoutRectangle3 = new RectangleF(leftMargin + 300f, 365f, 490f, 40f);
 				e.Graphics.DrawString("INVOICE #", font8, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawString("INVOICE DATE", font8, Brushes.Black, layoutRectangle2);
 				e.Graphics.DrawString("DUE DATE", font8, Brushes.Black, layoutRectangle3);
@@ -701,9 +697,9 @@ namespace SIPP.View.Usercontrols
 				{
 					Alignment = StringAlignment.Far
 				};
-				RectangleF layoutRectangle = new RectangleF(num + 455f, 315f, 300f, 0f);
-				RectangleF layoutRectangle2 = new RectangleF(num + 500f, 340f, 255f, 0f);
-				RectangleF layoutRectangle3 = new RectangleF(num + 500f, 367f, 255f, 0f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin + 455f, 315f, 300f, 0f);
+				RectangleF layoutRectangle2 = new RectangleF(leftMargin + 500f, 340f, 255f, 0f);
+				RectangleF layoutRectangle3 = new RectangleF(leftMargin + 500f, 367f, 255f, 0f);
 				e.Graphics.DrawString(noinvoice, font9, Brushes.Black, layoutRectangle, format);
 				e.Graphics.DrawString(Tanggalinvoice.Text, font9, Brushes.Black, layoutRectangle2, format);
 				e.Graphics.DrawString(invoicePo.Text, font9, Brushes.Black, layoutRectangle3, format);
@@ -722,30 +718,29 @@ namespace SIPP.View.Usercontrols
 						numberOfItemsPrinted++;
 						if (numberOfItemsPrinted <= DataTable.RowCount)
 						{
-							num8 += 30f;
-							DataTable.Rows[i].Cells[0].Value.ToString();
+							lokasi += 30f;
 							rowdesc = DataTable.Rows[i].Cells[3].Value.ToString();
 							rowqty = DataTable.Rows[i].Cells[5].Value.ToString();
 							rowprice = DataTable.Rows[i].Cells[6].Value.ToString();
 							rowamount = DataTable.Rows[i].Cells[7].Value.ToString();
 							string price = FormatCurrency("Rp.", Convert.ToDecimal(rowprice), 2);
 							string amount = FormatCurrency("Rp.", Convert.ToDecimal(rowamount), 2);
-							itemrow(e, rowdesc, rowqty, price, amount, num8);
+							itemrow(e, rowdesc, rowqty, price, amount, lokasi);
 							continue;
 						}
-						num8 += 50f;
-						finish_bottom_segment(e, num8);
+						lokasi += 50f;
+						finish_bottom_segment(e, lokasi);
 						e.HasMorePages = false;
 						continue;
 					}
 					itemPerPage = 0;
-					num8 += 50f;
-					more_bottom_segment(e, num8);
+					lokasi += 50f;
+					more_bottom_segment(e, lokasi);
 					e.HasMorePages = true;
 					return;
 				}
-				num8 += 50f;
-				finish_bottom_segment(e, num8);
+				lokasi += 50f;
+				finish_bottom_segment(e, lokasi);
 				numberOfItemsPrinted = 0;
 				itemPerPage = 0;
 				ItemCount = 1;
@@ -757,21 +752,17 @@ namespace SIPP.View.Usercontrols
 				itemPerPage = 0;
 				ItemCount = 1;
 			}
-			float num9 = 100f;
-			float num10 = 340f;
-			float num11 = 450f;
-			float num12 = 635f;
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 465f, 45f, 485f + num8);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num9, 465f, num9, 485f + num8);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num10, 465f, num10, 485f + num8);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num11, 465f, num11, 525f + num8);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num12, 465f, num12, 525f + num8);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, 465f, 800f, 525f + num8);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 465f, 45f, 485f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 100f, 465f, 100f, 485f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 340f, 465f, 340f, 485f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 450f, 465f, 450f, 525f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 635f, 465f, 635f, 525f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, 465f, 800f, 525f + lokasi);
 		}
 
 		private void printinvoice_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			string text = Convert.ToString(ComboProyek.SelectedValue);
+			string namaproyek = Convert.ToString(ComboProyek.SelectedValue);
 			connection.OpenConection();
 			string xQuery = "SELECT * FROM company WHERE Id=1";
 			MySqlDataReader mySqlDataReader = connection.DataReader(xQuery);
@@ -798,8 +789,7 @@ namespace SIPP.View.Usercontrols
 			string rowprice = "";
 			string rowamount = "";
 			string rowmutu = "";
-			float num = 45f;
-			float num10 = 0f;
+			float lokasi = 0f;
 			using (Font font = new Font("Segoe UI", 35f, FontStyle.Bold, GraphicsUnit.Point))
 			{
 				RectangleF layoutRectangle = new RectangleF(35f, 150f, 490f, 65f);
@@ -808,49 +798,49 @@ namespace SIPP.View.Usercontrols
 			}
 			using (Font font2 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 215f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 215f, 490f, 40f);
 				e.Graphics.DrawString(invoicecpname, font2, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font3 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 235f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 235f, 490f, 40f);
 				e.Graphics.DrawString(invoicecpaddrss + " " + invoicecpkab, font3, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font4 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 255f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 255f, 490f, 40f);
 				e.Graphics.DrawString("Telp : " + invoicecpkontak, font4, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font5 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 275f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 275f, 490f, 40f);
 				e.Graphics.DrawString("Email : " + invoicecpemail, font5, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font6 = new Font("Segoe UI", 12f, FontStyle.Bold, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 315f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 315f, 490f, 40f);
 				e.Graphics.DrawString("BILL TO", font6, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font7 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num, 345f, 490f, 40f);
-				RectangleF layoutRectangle2 = new RectangleF(num, 370f, 490f, 40f);
-				RectangleF layoutRectangle3 = new RectangleF(num, 395f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin, 345f, 490f, 40f);
+				RectangleF layoutRectangle2 = new RectangleF(leftMargin, 370f, 490f, 40f);
+				RectangleF layoutRectangle3 = new RectangleF(leftMargin, 395f, 490f, 40f);
 				e.Graphics.DrawString("Nama Pelanggan : " + namapt, font7, Brushes.Black, layoutRectangle);
-				e.Graphics.DrawString("Nama Proyek : " + text, font7, Brushes.Black, layoutRectangle2);
+				e.Graphics.DrawString("Nama Proyek : " + namaproyek, font7, Brushes.Black, layoutRectangle2);
 				e.Graphics.DrawString("Alamat Pelanggan : " + alamatpt, font7, Brushes.Black, layoutRectangle3);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font8 = new Font("Segoe UI", 13f, FontStyle.Bold, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(num + 400f, 315f, 490f, 40f);
-				RectangleF layoutRectangle2 = new RectangleF(num + 400f, 340f, 490f, 40f);
-				RectangleF layoutRectangle3 = new RectangleF(num + 400f, 365f, 490f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin + 400f, 315f, 490f, 40f);
+				RectangleF layoutRectangle2 = new RectangleF(leftMargin + 400f, 340f, 490f, 40f);
+				RectangleF layoutRectangle3 = new RectangleF(leftMargin + 400f, 365f, 490f, 40f);
 				e.Graphics.DrawString("INVOICE #", font8, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawString("INVOICE DATE", font8, Brushes.Black, layoutRectangle2);
 				e.Graphics.DrawString("DUE DATE", font8, Brushes.Black, layoutRectangle3);
@@ -862,9 +852,9 @@ namespace SIPP.View.Usercontrols
 				{
 					Alignment = StringAlignment.Far
 				};
-				RectangleF layoutRectangle = new RectangleF(num + 455f, 315f, 300f, 0f);
-				RectangleF layoutRectangle2 = new RectangleF(num + 500f, 340f, 255f, 0f);
-				RectangleF layoutRectangle3 = new RectangleF(num + 500f, 367f, 255f, 0f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin + 455f, 315f, 300f, 0f);
+				RectangleF layoutRectangle2 = new RectangleF(leftMargin + 500f, 340f, 255f, 0f);
+				RectangleF layoutRectangle3 = new RectangleF(leftMargin + 500f, 367f, 255f, 0f);
 				e.Graphics.DrawString(noinvoice.ToString(), font9, Brushes.Black, layoutRectangle, format);
 				e.Graphics.DrawString(Tanggalinvoice.Text, font9, Brushes.Black, layoutRectangle2, format);
 				e.Graphics.DrawString(invoicePo.Text, font9, Brushes.Black, layoutRectangle3, format);
@@ -883,8 +873,7 @@ namespace SIPP.View.Usercontrols
 						numberOfItemsPrinted++;
 						if (numberOfItemsPrinted <= DataTable.RowCount)
 						{
-							num10 += 30f;
-							DataTable.Rows[i].Cells[0].Value.ToString();
+							lokasi += 30f;
 							rowdesc = DataTable.Rows[i].Cells[3].Value.ToString();
 							rowmutu = DataTable.Rows[i].Cells[4].Value.ToString();
 							rowqty = DataTable.Rows[i].Cells[5].Value.ToString();
@@ -892,23 +881,23 @@ namespace SIPP.View.Usercontrols
 							rowamount = DataTable.Rows[i].Cells[7].Value.ToString();
 							string price = FormatCurrency("Rp.", Convert.ToDecimal(rowprice), 2);
 							string amount = FormatCurrency("Rp.", Convert.ToDecimal(rowamount), 2);
-							itemrow(e, rowdesc, rowqty, price, amount, num10);
+							itemrow(e, rowdesc, rowqty, price, amount, lokasi);
 							updateinvoicedata(rowmutu);
 							continue;
 						}
-						num10 += 50f;
-						finish_bottom_segment(e, num10);
+						lokasi += 50f;
+						finish_bottom_segment(e, lokasi);
 						e.HasMorePages = false;
 						continue;
 					}
 					itemPerPage = 0;
-					num10 += 50f;
-					more_bottom_segment(e, num10);
+					lokasi += 50f;
+					more_bottom_segment(e, lokasi);
 					e.HasMorePages = true;
 					return;
 				}
-				num10 += 50f;
-				finish_bottom_segment(e, num10);
+				lokasi += 50f;
+				finish_bottom_segment(e, lokasi);
 				numberOfItemsPrinted = 0;
 				itemPerPage = 0;
 				ItemCount = 1;
@@ -920,16 +909,12 @@ namespace SIPP.View.Usercontrols
 				itemPerPage = 0;
 				ItemCount = 1;
 			}
-			float num9 = 100f;
-			float num13 = 340f;
-			float num11 = 450f;
-			float num12 = 635f;
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 465f, 45f, 485f + num10);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num9, 465f, num9, 485f + num10);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num13, 465f, num13, 485f + num10);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num11, 465f, num11, 525f + num10);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num12, 465f, num12, 525f + num10);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, 465f, 800f, 525f + num10);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 465f, 45f, 485f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 100f, 465f, 100f, 485f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 340f, 465f, 340f, 485f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 450f, 465f, 450f, 525f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 635f, 465f, 635f, 525f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, 465f, 800f, 525f + lokasi);
 			updateinvoicehistory();
 		}
 
@@ -1036,10 +1021,9 @@ namespace SIPP.View.Usercontrols
 
 		private void finish_bottom_segment(PrintPageEventArgs e, float lokasi)
 		{
-			float num = 450f;
 			amouttotal = FormatCurrency("Rp.", Convert.ToDecimal(totalitemprice), 2);
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 485f + lokasi, 800f, 485f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num, 525f + lokasi, 800f, 525f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 450f, 525f + lokasi, 800f, 525f + lokasi);
 			using (Font font = new Font("Segoe UI", 11f, FontStyle.Bold, GraphicsUnit.Point))
 			{
 				StringFormat format = new StringFormat
@@ -1073,12 +1057,12 @@ namespace SIPP.View.Usercontrols
 				e.Graphics.DrawString("Hormat Kami", font3, Brushes.Black, layoutRectangle, format3);
 				e.Graphics.DrawString("Keuangan", font3, Brushes.Black, layoutRectangle2, format3);
 			}
-			string text = "Pembayaran Mohon Ditransfer ke Bank :";
-			string text2 = "1. Bank Bri";
-			string text3 = "2. Bank Mandiri";
-			string text4 = "3. Bank BNI";
-			string text5 = "4. Bank Jateng";
-			string text6 = "a/n";
+			string titleBank = "Pembayaran Mohon Ditransfer ke Bank :";
+			string titleBri = "1. Bank Bri";
+			string titleMandiri = "2. Bank Mandiri";
+			string titleBni = "3. Bank BNI";
+			string titleJateng = "4. Bank Jateng";
+			string atasNama = "a/n";
 			using (Font font4 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
 				StringFormat format4 = new StringFormat
@@ -1090,11 +1074,11 @@ namespace SIPP.View.Usercontrols
 				RectangleF layoutRectangle3 = new RectangleF(45f, 805f + lokasi, 500f, 40f);
 				RectangleF layoutRectangle4 = new RectangleF(45f, 825f + lokasi, 500f, 40f);
 				RectangleF layoutRectangle5 = new RectangleF(45f, 845f + lokasi, 500f, 40f);
-				e.Graphics.DrawString(text, font4, Brushes.Black, layoutRectangle, format4);
-				e.Graphics.DrawString(text2 + " : " + bnkbri + " " + text6 + " " + invoicecpname, font4, Brushes.Black, layoutRectangle2, format4);
-				e.Graphics.DrawString(text3 + " : " + bnkmandir + " " + text6 + " " + invoicecpname, font4, Brushes.Black, layoutRectangle3, format4);
-				e.Graphics.DrawString(text4 + " : " + bankbni + " " + text6 + " " + invoicecpname, font4, Brushes.Black, layoutRectangle4, format4);
-				e.Graphics.DrawString(text5 + " : " + bnkjateng + " " + text6 + " " + invoicecpname, font4, Brushes.Black, layoutRectangle5, format4);
+				e.Graphics.DrawString(titleBank, font4, Brushes.Black, layoutRectangle, format4);
+				e.Graphics.DrawString(titleBri + " : " + bnkbri + " " + atasNama + " " + invoicecpname, font4, Brushes.Black, layoutRectangle2, format4);
+				e.Graphics.DrawString(titleMandiri + " : " + bnkmandir + " " + atasNama + " " + invoicecpname, font4, Brushes.Black, layoutRectangle3, format4);
+				e.Graphics.DrawString(titleBni + " : " + bankbni + " " + atasNama + " " + invoicecpname, font4, Brushes.Black, layoutRectangle4, format4);
+				e.Graphics.DrawString(titleJateng + " : " + bnkjateng + " " + atasNama + " " + invoicecpname, font4, Brushes.Black, layoutRectangle5, format4);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			TampilData();
@@ -1103,7 +1087,7 @@ namespace SIPP.View.Usercontrols
 		public void calcrekapvolum()
 		{
 			totalrekapvolume = 0.0;
-			foreach (DataGridViewRow item in (IEnumerable)DataTable.Rows)
+			foreach (DataGridViewRow item in DataTable.Rows)
 			{
 				totalrekapvolume = Convert.ToDouble(item.Cells[5].Value, CultureInfo.InvariantCulture) + totalrekapvolume;
 			}
@@ -1125,9 +1109,9 @@ namespace SIPP.View.Usercontrols
 			{
 				connection.CloseConnection();
 			}
-			float num = 0f;
-			string text = Convert.ToString(StatusInvoice.SelectedValue);
-			string text2 = Convert.ToString(ComboProyek.SelectedValue);
+			float lokasi = 0f;
+			string mutu = Convert.ToString(StatusInvoice.SelectedValue);
+			string namaproyek = Convert.ToString(ComboProyek.SelectedValue);
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 50, 200, 795, 200);
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 50, 240, 795, 240);
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 50, 200, 50, 240);
@@ -1148,20 +1132,12 @@ namespace SIPP.View.Usercontrols
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 625, 440, 625, 400);
 			using (Font font = new Font("Segoe UI", 16f, FontStyle.Bold, GraphicsUnit.Point))
 			{
-				new StringFormat
-				{
-					Alignment = StringAlignment.Far
-				};
 				RectangleF layoutRectangle = new RectangleF(250f, 205f, 400f, 35f);
 				e.Graphics.DrawString("REKAPITULASI VOLUME TOTAL", font, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font2 = new Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				new StringFormat
-				{
-					Alignment = StringAlignment.Far
-				};
 				RectangleF layoutRectangle = new RectangleF(65f, 280f, 145f, 35f);
 				RectangleF layoutRectangle2 = new RectangleF(65f, 305f, 145f, 35f);
 				RectangleF layoutRectangle3 = new RectangleF(65f, 330f, 145f, 35f);
@@ -1178,8 +1154,8 @@ namespace SIPP.View.Usercontrols
 				e.Graphics.DrawString(":", font2, Brushes.Black, layoutRectangle5);
 				e.Graphics.DrawString(":", font2, Brushes.Black, layoutRectangle6);
 				e.Graphics.DrawString(namapt, font2, Brushes.Black, layoutRectangle7);
-				e.Graphics.DrawString(text, font2, Brushes.Black, layoutRectangle8);
-				e.Graphics.DrawString(text2, font2, Brushes.Black, layoutRectangle9);
+				e.Graphics.DrawString(mutu, font2, Brushes.Black, layoutRectangle8);
+				e.Graphics.DrawString(namaproyek, font2, Brushes.Black, layoutRectangle9);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font3 = new Font("Segoe UI", 11f, FontStyle.Bold, GraphicsUnit.Point))
@@ -1208,26 +1184,26 @@ namespace SIPP.View.Usercontrols
 						numberOfItemsPrinted++;
 						if (numberOfItemsPrinted <= DataTable.RowCount)
 						{
-							num += 40f;
+							lokasi += 40f;
 							string row_Date = DataTable.Rows[i].Cells[1].Value.ToString();
 							string row_Volume = DataTable.Rows[i].Cells[5].Value.ToString();
-							itemrowrekapvolume(e, row_Date, row_Volume, num);
-							e.Graphics.DrawLine(new Pen(Color.Black, 1f), 50f, 400f + num, 795f, 400f + num);
+							itemrowrekapvolume(e, row_Date, row_Volume, lokasi);
+							e.Graphics.DrawLine(new Pen(Color.Black, 1f), 50f, 400f + lokasi, 795f, 400f + lokasi);
 							continue;
 						}
-						num += 50f;
-						finish_bottom_rekapvolume(e, num);
+						lokasi += 50f;
+						finish_bottom_rekapvolume(e, lokasi);
 						e.HasMorePages = false;
 						continue;
 					}
 					itemPerPage = 0;
-					num += 50f;
-					more_bottom_rekapvolume(e, num);
+					lokasi += 50f;
+					more_bottom_rekapvolume(e, lokasi);
 					e.HasMorePages = true;
 					return;
 				}
-				num += 50f;
-				finish_bottom_rekapvolume(e, num);
+				lokasi += 50f;
+				finish_bottom_rekapvolume(e, lokasi);
 				numberOfItemsPrinted = 0;
 				itemPerPage = 0;
 				ItemCount = 1;
@@ -1243,35 +1219,29 @@ namespace SIPP.View.Usercontrols
 
 		private void itemrowrekapvolume(PrintPageEventArgs e, string haritanggal, string jumlahvolume, float lokasi)
 		{
-			float num = 50f;
-			float num2 = 100f;
-			float num3 = 450f;
-			float num4 = 625f;
-			float num5 = 795f;
-			float x = 410f;
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, x, 45f, 440f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num, x, num, 440f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num2, x, num2, 440f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num3, x, num3, 440f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num4, x, num4, 440f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num5, x, num5, 440f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, x, 800f, 440f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 410f, 45f, 440f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 50f, 410f, 50f, 440f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 100f, 410f, 100f, 440f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 450f, 410f, 450f, 440f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 625f, 410f, 625f, 440f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 795f, 410f, 795f, 440f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, 410f, 800f, 440f + lokasi);
 			using (Font font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(leftMargin + 25f, x + lokasi, 250f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin + 25f, 410f + lokasi, 250f, 40f);
 				e.Graphics.DrawString(ItemCount.ToString(), font, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font2 = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(leftMargin + 100f, x + lokasi, 250f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin + 100f, 410f + lokasi, 250f, 40f);
 				e.Graphics.DrawString(Convert.ToDateTime(haritanggal).ToLongDateString(), font2, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			using (Font font3 = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				RectangleF layoutRectangle = new RectangleF(leftMargin + 440f, x + lokasi, 250f, 40f);
-				RectangleF layoutRectangle2 = new RectangleF(leftMargin + 520f, x + lokasi, 200f, 40f);
+				RectangleF layoutRectangle = new RectangleF(leftMargin + 440f, 410f + lokasi, 250f, 40f);
+				RectangleF layoutRectangle2 = new RectangleF(leftMargin + 520f, 410f + lokasi, 200f, 40f);
 				e.Graphics.DrawString(jumlahvolume, font3, Brushes.Black, layoutRectangle);
 				e.Graphics.DrawString("m3", font3, Brushes.Black, layoutRectangle2);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
@@ -1347,7 +1317,7 @@ namespace SIPP.View.Usercontrols
 		public void calcrekappengiriman()
 		{
 			totalrekappengiriman = 0.0;
-			foreach (DataGridViewRow item in (IEnumerable)DataTable.Rows)
+			foreach (DataGridViewRow item in DataTable.Rows)
 			{
 				totalrekappengiriman = Convert.ToDouble(item.Cells[7].Value, CultureInfo.InvariantCulture) + totalrekappengiriman;
 			}
@@ -1356,11 +1326,11 @@ namespace SIPP.View.Usercontrols
 		private void printRekapPengiriman(object sender, PrintPageEventArgs e)
 		{
 			calcrekappengiriman();
-			float num = 0f;
-			string text = Convert.ToString(Namaptcv.Text);
-			string text2 = Convert.ToString(StatusInvoice.SelectedValue);
-			string text3 = DateTime.Now.ToLongDateString();
-			string text4 = Convert.ToString(ComboProyek.SelectedValue);
+			float lokasi = 0f;
+			string namapelanggan = Namaptcv.Text;
+			string mutu = Convert.ToString(StatusInvoice.SelectedValue);
+			string tanggal = DateTime.Now.ToLongDateString();
+			string namaproyek = Convert.ToString(ComboProyek.SelectedValue);
 			using (Font font = new Font("Arial", 8.25f, FontStyle.Bold, GraphicsUnit.Point))
 			{
 				StringFormat format = new StringFormat
@@ -1373,10 +1343,6 @@ namespace SIPP.View.Usercontrols
 			}
 			using (Font font2 = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point))
 			{
-				new StringFormat
-				{
-					Alignment = StringAlignment.Far
-				};
 				RectangleF layoutRectangle = new RectangleF(80f, 100f, 100f, 40f);
 				RectangleF layoutRectangle2 = new RectangleF(80f, 120f, 180f, 40f);
 				e.Graphics.DrawString("Pelanggan", font2, Brushes.Black, layoutRectangle);
@@ -1387,20 +1353,20 @@ namespace SIPP.View.Usercontrols
 				e.Graphics.DrawString(":", font2, Brushes.Black, layoutRectangle4);
 				RectangleF layoutRectangle5 = new RectangleF(200f, 100f, 200f, 40f);
 				RectangleF layoutRectangle6 = new RectangleF(200f, 120f, 200f, 40f);
-				e.Graphics.DrawString(text, font2, Brushes.Black, layoutRectangle5);
-				e.Graphics.DrawString(text4, font2, Brushes.Black, layoutRectangle6);
+				e.Graphics.DrawString(namapelanggan, font2, Brushes.Black, layoutRectangle5);
+				e.Graphics.DrawString(namaproyek, font2, Brushes.Black, layoutRectangle6);
 				RectangleF layoutRectangle7 = new RectangleF(550f, 100f, 200f, 40f);
 				e.Graphics.DrawString("Tanggal", font2, Brushes.Black, layoutRectangle7);
 				RectangleF layoutRectangle8 = new RectangleF(620f, 100f, 40f, 40f);
 				e.Graphics.DrawString(":", font2, Brushes.Black, layoutRectangle8);
 				RectangleF layoutRectangle9 = new RectangleF(640f, 100f, 200f, 40f);
-				e.Graphics.DrawString(text3, font2, Brushes.Black, layoutRectangle9);
+				e.Graphics.DrawString(tanggal, font2, Brushes.Black, layoutRectangle9);
 				RectangleF layoutRectangle10 = new RectangleF(550f, 120f, 200f, 40f);
 				e.Graphics.DrawString("Mutu Poyek", font2, Brushes.Black, layoutRectangle10);
 				RectangleF layoutRectangle11 = new RectangleF(620f, 120f, 40f, 40f);
 				e.Graphics.DrawString(":", font2, Brushes.Black, layoutRectangle11);
 				RectangleF layoutRectangle12 = new RectangleF(640f, 120f, 200f, 40f);
-				e.Graphics.DrawString(text2, font2, Brushes.Black, layoutRectangle12);
+				e.Graphics.DrawString(mutu, font2, Brushes.Black, layoutRectangle12);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle));
 			}
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45, 150, 800, 150);
@@ -1445,28 +1411,28 @@ namespace SIPP.View.Usercontrols
 						numberOfItemsPrinted++;
 						if (numberOfItemsPrinted <= DataTable.RowCount)
 						{
-							num += 30f;
+							lokasi += 30f;
 							string row_NoDoket = DataTable.Rows[i].Cells[3].Value.ToString();
 							string row_Mutu = DataTable.Rows[i].Cells[4].Value.ToString();
 							string row_Supir = DataTable.Rows[i].Cells[5].Value.ToString();
 							string row_NoPol = DataTable.Rows[i].Cells[6].Value.ToString();
 							string row_Volum = DataTable.Rows[i].Cells[7].Value.ToString();
-							itemrowrekapppengiriman(e, row_NoDoket, row_Supir, row_NoPol, row_Mutu, row_Volum, num);
+							itemrowrekapppengiriman(e, row_NoDoket, row_Supir, row_NoPol, row_Mutu, row_Volum, lokasi);
 							continue;
 						}
-						num += 30f;
-						finish_bottom_rekapppengiriman(e, num);
+						lokasi += 30f;
+						finish_bottom_rekapppengiriman(e, lokasi);
 						e.HasMorePages = false;
 						continue;
 					}
 					itemPerPage = 0;
-					num += 30f;
-					more_bottom_rekapppengiriman(e, num);
+					lokasi += 30f;
+					more_bottom_rekapppengiriman(e, lokasi);
 					e.HasMorePages = true;
 					return;
 				}
-				num += 30f;
-				finish_bottom_rekapppengiriman(e, num);
+				lokasi += 30f;
+				finish_bottom_rekapppengiriman(e, lokasi);
 				numberOfItemsPrinted = 0;
 				itemPerPage = 0;
 				ItemCount = 1;
@@ -1482,23 +1448,14 @@ namespace SIPP.View.Usercontrols
 
 		private void itemrowrekapppengiriman(PrintPageEventArgs e, string nodokets, string nmsupir, string nopol, string mutu, string jumlahvolume, float lokasi)
 		{
-			float num = 80f;
-			float num2 = 260f;
-			float num3 = 360f;
-			float num4 = 450f;
-			float num5 = 520f;
-			float num6 = 630f;
-			float num7 = 180f;
-			float num8 = 45f;
-			float num9 = 800f;
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num8, num7, num8, num7 + 5f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num, num7, num, num7 + 5f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num2, num7, num2, num7 + 5f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num3, num7, num3, num7 + 5f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num4, num7, num4, num7 + 5f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num5, num7, num5, num7 + 5f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num6, num7, num6, num7 + 5f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num9, num7, num9, num7 + 5f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 180f, 45f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 80f, 180f, 80f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 260f, 180f, 260f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 360f, 180f, 360f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 450f, 180f, 450f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 520f, 180f, 520f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 630f, 180f, 630f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, 180f, 800f, 185f + lokasi);
 			using (Font font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point))
 			{
 				RectangleF layoutRectangle = new RectangleF(leftMargin + 15f, 160f + lokasi, 250f, 40f);
@@ -1509,11 +1466,11 @@ namespace SIPP.View.Usercontrols
 			{
 				RectangleF layoutRectangle = new RectangleF(leftMargin + 40f, 160f + lokasi, 250f, 40f);
 				e.Graphics.DrawString(nodokets, font2, Brushes.Black, layoutRectangle);
-				RectangleF layoutRectangle2 = new RectangleF(20f + num2, 160f + lokasi, 250f, 40f);
+				RectangleF layoutRectangle2 = new RectangleF(280f, 160f + lokasi, 250f, 40f);
 				e.Graphics.DrawString(nmsupir, font2, Brushes.Black, layoutRectangle2);
-				RectangleF layoutRectangle3 = new RectangleF(20f + num3, 160f + lokasi, 250f, 40f);
+				RectangleF layoutRectangle3 = new RectangleF(380f, 160f + lokasi, 250f, 40f);
 				e.Graphics.DrawString(nopol, font2, Brushes.Black, layoutRectangle3);
-				RectangleF layoutRectangle4 = new RectangleF(20f + num4, 160f + lokasi, 250f, 40f);
+				RectangleF layoutRectangle4 = new RectangleF(470f, 160f + lokasi, 250f, 40f);
 				e.Graphics.DrawString(mutu, font2, Brushes.Black, layoutRectangle4);
 				e.Graphics.DrawRectangle(Pens.Transparent, Rectangle.Round(layoutRectangle4));
 			}
@@ -1545,14 +1502,12 @@ namespace SIPP.View.Usercontrols
 
 		private void finish_bottom_rekapppengiriman(PrintPageEventArgs e, float lokasi)
 		{
-			float num = 520f;
-			float num2 = 630f;
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 155f + lokasi, 800f, 155f + lokasi);
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 185f + lokasi, 800f, 185f + lokasi);
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 45f, 155f + lokasi, 45f, 185f + lokasi);
 			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 800f, 155f + lokasi, 800f, 185f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num, 155f + lokasi, num, 185f + lokasi);
-			e.Graphics.DrawLine(new Pen(Color.Black, 1f), num2, 155f + lokasi, num2, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 520f, 155f + lokasi, 520f, 185f + lokasi);
+			e.Graphics.DrawLine(new Pen(Color.Black, 1f), 630f, 155f + lokasi, 630f, 185f + lokasi);
 			using (Font font = new Font("Segoe UI", 8.25f, FontStyle.Bold, GraphicsUnit.Point))
 			{
 				StringFormat format = new StringFormat
