@@ -21,7 +21,7 @@ namespace SIPP.View.Admincontrol
         private Guna2Button Tombol_Backup;
         private Guna2Panel Base_panel;
         private Guna2Button TombolTransaksi;
-        private Guna2Button TombolGeneral;
+        private Guna2Button TombolMutu;
         private Guna2Button TombolClearDatabase;
         private Guna2Button GeneralBtn;
 
@@ -95,7 +95,7 @@ namespace SIPP.View.Admincontrol
             General.Self.getCp();
         }
 
-        private void TombolGeneral_Click(object sender, EventArgs e)
+        private void TombolMutu_Click(object sender, EventArgs e)
         {
             if (!Base_panel.Controls.Contains(MutuControl.Instance))
             {
@@ -181,7 +181,7 @@ namespace SIPP.View.Admincontrol
             this.PanelLeft = new Guna2Panel();
             this.GeneralBtn = new Guna2Button();
             this.TombolClearDatabase = new Guna2Button();
-            this.TombolGeneral = new Guna2Button();
+            this.TombolMutu = new Guna2Button();
             this.TombolTransaksi = new Guna2Button();
             this.TombolAddOperator = new Guna2Button();
             this.Tombol_Backup = new Guna2Button();
@@ -196,7 +196,7 @@ namespace SIPP.View.Admincontrol
             this.PanelLeft.BackColor = Color.White;
             this.PanelLeft.Controls.Add(this.GeneralBtn);
             this.PanelLeft.Controls.Add(this.TombolClearDatabase);
-            this.PanelLeft.Controls.Add(this.TombolGeneral);
+            this.PanelLeft.Controls.Add(this.TombolMutu);
             this.PanelLeft.Controls.Add(this.TombolTransaksi);
             this.PanelLeft.Controls.Add(this.TombolAddOperator);
             this.PanelLeft.Controls.Add(this.Tombol_Backup);
@@ -267,35 +267,35 @@ namespace SIPP.View.Admincontrol
             this.TombolClearDatabase.TextAlign = HorizontalAlignment.Left;
             this.TombolClearDatabase.Click += new EventHandler(this.TombolClearDatabase_Click);
             // 
-            // TombolGeneral
+            // TombolMutu
             // 
-            this.TombolGeneral.BackColor = Color.Transparent;
-            this.TombolGeneral.BorderRadius = 3;
-            this.TombolGeneral.ButtonMode = Guna.UI2.WinForms.Enums.ButtonMode.RadioButton;
-            this.TombolGeneral.CheckedState.FillColor = Color.FromArgb(16, 30, 133);
-            this.TombolGeneral.CheckedState.ForeColor = Color.White;
-            this.TombolGeneral.CheckedState.Image = Resources.mutu1;
-            this.TombolGeneral.CheckedState.Parent = this.TombolGeneral;
-            this.TombolGeneral.CustomImages.Parent = this.TombolGeneral;
-            this.TombolGeneral.FillColor = Color.Transparent;
-            this.TombolGeneral.Font = new Font("Segoe UI", 9F);
-            this.TombolGeneral.ForeColor = Color.FromArgb(46, 55, 80);
-            this.TombolGeneral.HoverState.FillColor = Color.FromArgb(16, 30, 133);
-            this.TombolGeneral.HoverState.ForeColor = Color.White;
-            this.TombolGeneral.HoverState.Image = Resources.mutu1;
-            this.TombolGeneral.HoverState.Parent = this.TombolGeneral;
-            this.TombolGeneral.Image = Resources.mutu;
-            this.TombolGeneral.ImageAlign = HorizontalAlignment.Left;
-            this.TombolGeneral.ImageSize = new Size(25, 25);
-            this.TombolGeneral.Location = new Point(0, 40);
-            this.TombolGeneral.Margin = new Padding(2);
-            this.TombolGeneral.Name = "TombolGeneral";
-            this.TombolGeneral.ShadowDecoration.Parent = this.TombolGeneral;
-            this.TombolGeneral.Size = new Size(160, 36);
-            this.TombolGeneral.TabIndex = 12;
-            this.TombolGeneral.Text = "Mutu";
-            this.TombolGeneral.TextAlign = HorizontalAlignment.Left;
-            this.TombolGeneral.Click += new EventHandler(this.TombolGeneral_Click);
+            this.TombolMutu.BackColor = Color.Transparent;
+            this.TombolMutu.BorderRadius = 3;
+            this.TombolMutu.ButtonMode = Guna.UI2.WinForms.Enums.ButtonMode.RadioButton;
+            this.TombolMutu.CheckedState.FillColor = Color.FromArgb(16, 30, 133);
+            this.TombolMutu.CheckedState.ForeColor = Color.White;
+            this.TombolMutu.CheckedState.Image = Resources.mutu1;
+            this.TombolMutu.CheckedState.Parent = this.TombolMutu;
+            this.TombolMutu.CustomImages.Parent = this.TombolMutu;
+            this.TombolMutu.FillColor = Color.Transparent;
+            this.TombolMutu.Font = new Font("Segoe UI", 9F);
+            this.TombolMutu.ForeColor = Color.FromArgb(46, 55, 80);
+            this.TombolMutu.HoverState.FillColor = Color.FromArgb(16, 30, 133);
+            this.TombolMutu.HoverState.ForeColor = Color.White;
+            this.TombolMutu.HoverState.Image = Resources.mutu1;
+            this.TombolMutu.HoverState.Parent = this.TombolMutu;
+            this.TombolMutu.Image = Resources.mutu;
+            this.TombolMutu.ImageAlign = HorizontalAlignment.Left;
+            this.TombolMutu.ImageSize = new Size(25, 25);
+            this.TombolMutu.Location = new Point(0, 40);
+            this.TombolMutu.Margin = new Padding(2);
+            this.TombolMutu.Name = "TombolMutu";
+            this.TombolMutu.ShadowDecoration.Parent = this.TombolMutu;
+            this.TombolMutu.Size = new Size(160, 36);
+            this.TombolMutu.TabIndex = 12;
+            this.TombolMutu.Text = "Mutu";
+            this.TombolMutu.TextAlign = HorizontalAlignment.Left;
+            this.TombolMutu.Click += new EventHandler(this.TombolMutu_Click);
             // 
             // TombolTransaksi
             // 
