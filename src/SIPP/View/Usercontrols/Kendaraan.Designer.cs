@@ -188,8 +188,8 @@ namespace SIPP.View.Usercontrols
 		{
             start = tglAwl.Value.ToString("yyyy-MM-dd");
             end = tglAkr.Value.ToString("yyyy-MM-dd");
-            string Nama = MySql.Data.MySqlClient.MySqlHelper.EscapeString(Convert.ToString(SupirCombo.SelectedValue));
-            DataTable.DataSource = connection.ShowDataInGridView("SELECT ken.*, COUNT(prd.id) AS total FROM kendaraan ken INNER JOIN produksi prd ON ken.id=prd.idkendaraan WHERE prd.idkendaraan='" + Nama + "' AND prd.tanggalpengiriman BETWEEN '" + start + "' AND '" + end + "'");
+            string idkendaraan = MySql.Data.MySqlClient.MySqlHelper.EscapeString(Convert.ToString(SupirCombo.SelectedValue));
+            DataTable.DataSource = connection.ShowDataInGridView("SELECT ken.*, COUNT(prd.id) AS total FROM kendaraan ken INNER JOIN produksi prd ON ken.id=prd.idkendaraan WHERE prd.idkendaraan='" + idkendaraan + "' AND prd.tanggalpengiriman BETWEEN '" + start + "' AND '" + end + "'");
             DataTable.Columns[4].HeaderText = "Jumlah Ritase";
         }
 
