@@ -40,7 +40,7 @@ namespace SIPP.Controller
             {
                 int angka = int.Parse(produksi.Volume);
                 connection.OpenConection();
-                MySqlDataReader reader = (MySqlDataReader)connection.DataReader("SELECT volume, komulatif FROM produksi WHERE nodoket='"+Escape(produksi.Doket)+"'");
+                MySqlDataReader reader = connection.DataReader("SELECT volume, komulatif FROM produksi WHERE nodoket='"+Escape(produksi.Doket)+"'");
                 reader.Read();
                 int a = reader.GetInt32(0);
                 int datekomulatif = reader.GetInt32(1);

@@ -87,9 +87,6 @@ namespace SIPP.View.Winform
             ShadowDashboard.SetShadowForm(this);
             Version.Text = "Version " + Assembly.GetEntryAssembly().GetName().Version.ToString();
             LoginAsName.Text = Settings.Default.Name;
-            int intScreenHeight = Screen.PrimaryScreen.WorkingArea.Height;
-            int intScreenWidth = Screen.PrimaryScreen.WorkingArea.Width;
-            Rectangle rectangle = Screen.GetWorkingArea(this);
             this.MaximizedBounds = Screen.GetWorkingArea(this);
             this.WindowState = FormWindowState.Maximized;
             this.SizeChanged += SIPP_SizeChanged;

@@ -350,8 +350,6 @@ namespace SIPP.View.Usercontrols
                 Namaptcv.DataSource = displaymember;
                 Namaptcv.ValueMember = "id";
                 Namaptcv.DisplayMember = "namaptcv";
-
-                string Id_empreg = Convert.ToString(Namaptcv.SelectedValue);
             }
         }
         private void getCustomer_Click(object sender, EventArgs e)
@@ -808,7 +806,7 @@ namespace SIPP.View.Usercontrols
         {
             float lPadding = 0, tPadding = 45;
             float linesPerPage = 0;
-            linesPerPage = (float)(141 + printFont.GetHeight(ev.Graphics));
+            linesPerPage = 141 + printFont.GetHeight(ev.Graphics);
             string titikdua = ":";
             string titlePrint1 = "PELANGGAN";
             string titlePrint2 = "NO. KONTRAK";
