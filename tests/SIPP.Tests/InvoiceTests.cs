@@ -39,7 +39,7 @@ namespace SIPP.Tests
             Db.Exec("INSERT INTO invoice (datecread, idcustomer, namaproyek, itemname, mutu, volume, unitprice, status, nodoket) VALUES " +
                 "('2026-12-08', 1, 'Gedung A', 'Beton Ready Mix', 'K225', 7, 350000, 'unpaid', '1'), ('2026-12-09', 1, 'Gedung A', 'Beton Ready Mix', 'K225', 5, 350000, 'unpaid', '2')");
             Invoice screen = Ui.Show(new Invoice());
-            Ui.Field<Guna2Button>(screen, "guna2Button2").PerformClick();
+            Ui.Field<Guna2Button>(screen, "TombolRekapitulasi").PerformClick();
             Ui.Field<Guna2ImageButton>(screen, "getCustomer").PerformClick();
             Ui.Field<Guna2DateTimePicker>(screen, "Tanggalinvoice").Value = new DateTime(2026, 12, 1);
             Ui.Field<Guna2DateTimePicker>(screen, "invoicePo").Value = new DateTime(2026, 12, 31);

@@ -134,11 +134,11 @@ namespace SIPP.View.Usercontrols
 
 		private Guna.UI2.WinForms.Guna2HtmlLabel LabelTotalInvoice;
 
-		private Guna.UI2.WinForms.Guna2Button guna2Button2;
+		private Guna.UI2.WinForms.Guna2Button TombolRekapitulasi;
 
-		private Guna.UI2.WinForms.Guna2Button guna2Button1;
+		private Guna.UI2.WinForms.Guna2Button TombolInvoice;
 
-		private Guna.UI2.WinForms.Guna2Button guna2Button3;
+		private Guna.UI2.WinForms.Guna2Button TombolPengiriman;
 
 		private Guna.UI2.WinForms.Guna2Button btnPrint;
 
@@ -403,7 +403,7 @@ namespace SIPP.View.Usercontrols
 			StatusInvoice.DisplayMember = "mutu";
 		}
 
-		private void guna2Button1_Click(object sender, EventArgs e)
+		private void TombolInvoice_Click(object sender, EventArgs e)
 		{
 			invoicestatus = "invoice";
 			kelompokinvoiceEnable();
@@ -424,7 +424,7 @@ namespace SIPP.View.Usercontrols
 			invoicePo.Text = "";
 		}
 
-		private void guna2Button2_Click(object sender, EventArgs e)
+		private void TombolRekapitulasi_Click(object sender, EventArgs e)
 		{
 			invoicestatus = "rekapvolume";
 			kelompokinvoiceDisable();
@@ -445,7 +445,7 @@ namespace SIPP.View.Usercontrols
 			invoicePo.Text = "";
 		}
 
-		private void guna2Button3_Click(object sender, EventArgs e)
+		private void TombolPengiriman_Click(object sender, EventArgs e)
 		{
 			invoicestatus = "rekappengiriman";
 			kelompokinvoiceDisable();
@@ -1551,9 +1551,9 @@ namespace SIPP.View.Usercontrols
 			PanelHeader = new Guna.UI2.WinForms.Guna2Panel();
 			ComboProyek = new Guna.UI2.WinForms.Guna2ComboBox();
 			btnPrint = new Guna.UI2.WinForms.Guna2Button();
-			guna2Button3 = new Guna.UI2.WinForms.Guna2Button();
-			guna2Button2 = new Guna.UI2.WinForms.Guna2Button();
-			guna2Button1 = new Guna.UI2.WinForms.Guna2Button();
+			TombolPengiriman = new Guna.UI2.WinForms.Guna2Button();
+			TombolRekapitulasi = new Guna.UI2.WinForms.Guna2Button();
+			TombolInvoice = new Guna.UI2.WinForms.Guna2Button();
 			LabelTotalInvoice = new Guna.UI2.WinForms.Guna2HtmlLabel();
 			TotalInvoice = new Guna.UI2.WinForms.Guna2TextBox();
 			TombolUpdateStatus = new Guna.UI2.WinForms.Guna2Button();
@@ -1691,9 +1691,9 @@ namespace SIPP.View.Usercontrols
 			DataTable.CellClick += DataTable_CellClick;
 			PanelHeader.Controls.Add(ComboProyek);
 			PanelHeader.Controls.Add(btnPrint);
-			PanelHeader.Controls.Add(guna2Button3);
-			PanelHeader.Controls.Add(guna2Button2);
-			PanelHeader.Controls.Add(guna2Button1);
+			PanelHeader.Controls.Add(TombolPengiriman);
+			PanelHeader.Controls.Add(TombolRekapitulasi);
+			PanelHeader.Controls.Add(TombolInvoice);
 			PanelHeader.Controls.Add(LabelTotalInvoice);
 			PanelHeader.Controls.Add(TotalInvoice);
 			PanelHeader.Controls.Add(TombolUpdateStatus);
@@ -1747,45 +1747,45 @@ namespace SIPP.View.Usercontrols
 			btnPrint.TabIndex = 57;
 			btnPrint.Text = "Print";
 			btnPrint.Click += btnPrint_Click;
-			guna2Button3.CheckedState.Parent = guna2Button3;
-			guna2Button3.CustomImages.Parent = guna2Button3;
-			guna2Button3.FillColor = Color.FromArgb(16, 30, 133);
-			guna2Button3.Font = new Font("Segoe UI", 9f);
-			guna2Button3.ForeColor = Color.White;
-			guna2Button3.HoverState.Parent = guna2Button3;
-			guna2Button3.Location = new Point(584, 0);
-			guna2Button3.Name = "guna2Button3";
-			guna2Button3.ShadowDecoration.Parent = guna2Button3;
-			guna2Button3.Size = new Size(140, 32);
-			guna2Button3.TabIndex = 56;
-			guna2Button3.Text = "Pengiriman";
-			guna2Button3.Click += guna2Button3_Click;
-			guna2Button2.CheckedState.Parent = guna2Button2;
-			guna2Button2.CustomImages.Parent = guna2Button2;
-			guna2Button2.FillColor = Color.FromArgb(16, 30, 133);
-			guna2Button2.Font = new Font("Segoe UI", 9f);
-			guna2Button2.ForeColor = Color.White;
-			guna2Button2.HoverState.Parent = guna2Button2;
-			guna2Button2.Location = new Point(438, 0);
-			guna2Button2.Name = "guna2Button2";
-			guna2Button2.ShadowDecoration.Parent = guna2Button2;
-			guna2Button2.Size = new Size(140, 32);
-			guna2Button2.TabIndex = 55;
-			guna2Button2.Text = "Rekapitulasi";
-			guna2Button2.Click += guna2Button2_Click;
-			guna2Button1.CheckedState.Parent = guna2Button1;
-			guna2Button1.CustomImages.Parent = guna2Button1;
-			guna2Button1.FillColor = Color.FromArgb(16, 30, 133);
-			guna2Button1.Font = new Font("Segoe UI", 9f);
-			guna2Button1.ForeColor = Color.White;
-			guna2Button1.HoverState.Parent = guna2Button1;
-			guna2Button1.Location = new Point(292, 0);
-			guna2Button1.Name = "guna2Button1";
-			guna2Button1.ShadowDecoration.Parent = guna2Button1;
-			guna2Button1.Size = new Size(140, 32);
-			guna2Button1.TabIndex = 54;
-			guna2Button1.Text = "Invoice";
-			guna2Button1.Click += guna2Button1_Click;
+			TombolPengiriman.CheckedState.Parent = TombolPengiriman;
+			TombolPengiriman.CustomImages.Parent = TombolPengiriman;
+			TombolPengiriman.FillColor = Color.FromArgb(16, 30, 133);
+			TombolPengiriman.Font = new Font("Segoe UI", 9f);
+			TombolPengiriman.ForeColor = Color.White;
+			TombolPengiriman.HoverState.Parent = TombolPengiriman;
+			TombolPengiriman.Location = new Point(584, 0);
+			TombolPengiriman.Name = "TombolPengiriman";
+			TombolPengiriman.ShadowDecoration.Parent = TombolPengiriman;
+			TombolPengiriman.Size = new Size(140, 32);
+			TombolPengiriman.TabIndex = 56;
+			TombolPengiriman.Text = "Pengiriman";
+			TombolPengiriman.Click += TombolPengiriman_Click;
+			TombolRekapitulasi.CheckedState.Parent = TombolRekapitulasi;
+			TombolRekapitulasi.CustomImages.Parent = TombolRekapitulasi;
+			TombolRekapitulasi.FillColor = Color.FromArgb(16, 30, 133);
+			TombolRekapitulasi.Font = new Font("Segoe UI", 9f);
+			TombolRekapitulasi.ForeColor = Color.White;
+			TombolRekapitulasi.HoverState.Parent = TombolRekapitulasi;
+			TombolRekapitulasi.Location = new Point(438, 0);
+			TombolRekapitulasi.Name = "TombolRekapitulasi";
+			TombolRekapitulasi.ShadowDecoration.Parent = TombolRekapitulasi;
+			TombolRekapitulasi.Size = new Size(140, 32);
+			TombolRekapitulasi.TabIndex = 55;
+			TombolRekapitulasi.Text = "Rekapitulasi";
+			TombolRekapitulasi.Click += TombolRekapitulasi_Click;
+			TombolInvoice.CheckedState.Parent = TombolInvoice;
+			TombolInvoice.CustomImages.Parent = TombolInvoice;
+			TombolInvoice.FillColor = Color.FromArgb(16, 30, 133);
+			TombolInvoice.Font = new Font("Segoe UI", 9f);
+			TombolInvoice.ForeColor = Color.White;
+			TombolInvoice.HoverState.Parent = TombolInvoice;
+			TombolInvoice.Location = new Point(292, 0);
+			TombolInvoice.Name = "TombolInvoice";
+			TombolInvoice.ShadowDecoration.Parent = TombolInvoice;
+			TombolInvoice.Size = new Size(140, 32);
+			TombolInvoice.TabIndex = 54;
+			TombolInvoice.Text = "Invoice";
+			TombolInvoice.Click += TombolInvoice_Click;
 			LabelTotalInvoice.BackColor = Color.Transparent;
 			LabelTotalInvoice.Location = new Point(0, 97);
 			LabelTotalInvoice.Name = "LabelTotalInvoice";
