@@ -20,7 +20,7 @@ namespace SIPP.View.Usercontrols
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.PanelMenu = new Guna.UI2.WinForms.Guna2Panel();
-            this.guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelSplit1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.CariRekap = new Guna.UI2.WinForms.Guna2Button();
             this.rkTglAwl = new Guna.UI2.WinForms.Guna2DateTimePicker();
             this.rkTglAkr = new Guna.UI2.WinForms.Guna2DateTimePicker();
@@ -33,15 +33,15 @@ namespace SIPP.View.Usercontrols
             this.newProduksi = new Guna.UI2.WinForms.Guna2Button();
             this.Split2 = new Guna.UI2.WinForms.Guna2TextBox();
             this.getCustomer = new Guna.UI2.WinForms.Guna2ImageButton();
-            this.guna2HtmlLabel9 = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.guna2HtmlLabel8 = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.guna2HtmlLabel7 = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.guna2HtmlLabel6 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelJarak = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelSlump = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelRitke = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelAir = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.labelSemen = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelVolume = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelPasir = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelAdiktif = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.labelKomulatif = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.Nopol = new Guna.UI2.WinForms.Guna2TextBox();
             this.CariPtCv = new Guna.UI2.WinForms.Guna2TextBox();
             this.Nodoket = new Guna.UI2.WinForms.Guna2TextBox();
@@ -72,7 +72,7 @@ namespace SIPP.View.Usercontrols
             // PanelMenu
             // 
             this.PanelMenu.BackColor = System.Drawing.Color.Transparent;
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel5);
+            this.PanelMenu.Controls.Add(this.labelSplit1);
             this.PanelMenu.Controls.Add(this.CariRekap);
             this.PanelMenu.Controls.Add(this.rkTglAwl);
             this.PanelMenu.Controls.Add(this.rkTglAkr);
@@ -85,15 +85,15 @@ namespace SIPP.View.Usercontrols
             this.PanelMenu.Controls.Add(this.newProduksi);
             this.PanelMenu.Controls.Add(this.Split2);
             this.PanelMenu.Controls.Add(this.getCustomer);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel9);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel8);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel7);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel6);
+            this.PanelMenu.Controls.Add(this.labelJarak);
+            this.PanelMenu.Controls.Add(this.labelSlump);
+            this.PanelMenu.Controls.Add(this.labelRitke);
+            this.PanelMenu.Controls.Add(this.labelAir);
             this.PanelMenu.Controls.Add(this.labelSemen);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel4);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel3);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel2);
-            this.PanelMenu.Controls.Add(this.guna2HtmlLabel1);
+            this.PanelMenu.Controls.Add(this.labelVolume);
+            this.PanelMenu.Controls.Add(this.labelPasir);
+            this.PanelMenu.Controls.Add(this.labelAdiktif);
+            this.PanelMenu.Controls.Add(this.labelKomulatif);
             this.PanelMenu.Controls.Add(this.Nopol);
             this.PanelMenu.Controls.Add(this.CariPtCv);
             this.PanelMenu.Controls.Add(this.Nodoket);
@@ -119,15 +119,15 @@ namespace SIPP.View.Usercontrols
             this.PanelMenu.Size = new System.Drawing.Size(1164, 188);
             this.PanelMenu.TabIndex = 1;
             // 
-            // guna2HtmlLabel5
+            // labelSplit1
             // 
-            this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel5.Location = new System.Drawing.Point(486, 105);
-            this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
-            this.guna2HtmlLabel5.Size = new System.Drawing.Size(53, 17);
-            this.guna2HtmlLabel5.TabIndex = 45;
-            this.guna2HtmlLabel5.Text = "Split 1/2 :";
+            this.labelSplit1.BackColor = System.Drawing.Color.Transparent;
+            this.labelSplit1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelSplit1.Location = new System.Drawing.Point(486, 105);
+            this.labelSplit1.Name = "labelSplit1";
+            this.labelSplit1.Size = new System.Drawing.Size(53, 17);
+            this.labelSplit1.TabIndex = 45;
+            this.labelSplit1.Text = "Split 1/2 :";
             // 
             // CariRekap
             // 
@@ -348,51 +348,51 @@ namespace SIPP.View.Usercontrols
             this.getCustomer.TabIndex = 37;
             this.getCustomer.Click += new System.EventHandler(this.getCustomer_Click);
             // 
-            // guna2HtmlLabel9
+            // labelJarak
             // 
-            this.guna2HtmlLabel9.AutoSize = false;
-            this.guna2HtmlLabel9.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.guna2HtmlLabel9.Location = new System.Drawing.Point(353, 37);
-            this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
-            this.guna2HtmlLabel9.Size = new System.Drawing.Size(43, 25);
-            this.guna2HtmlLabel9.TabIndex = 35;
-            this.guna2HtmlLabel9.Text = "Jarak :";
-            this.guna2HtmlLabel9.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelJarak.AutoSize = false;
+            this.labelJarak.BackColor = System.Drawing.Color.Transparent;
+            this.labelJarak.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.labelJarak.Location = new System.Drawing.Point(353, 37);
+            this.labelJarak.Name = "labelJarak";
+            this.labelJarak.Size = new System.Drawing.Size(43, 25);
+            this.labelJarak.TabIndex = 35;
+            this.labelJarak.Text = "Jarak :";
+            this.labelJarak.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // guna2HtmlLabel8
+            // labelSlump
             // 
-            this.guna2HtmlLabel8.AutoSize = false;
-            this.guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.guna2HtmlLabel8.Location = new System.Drawing.Point(353, 68);
-            this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
-            this.guna2HtmlLabel8.Size = new System.Drawing.Size(68, 25);
-            this.guna2HtmlLabel8.TabIndex = 34;
-            this.guna2HtmlLabel8.Text = "Slump :";
-            this.guna2HtmlLabel8.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelSlump.AutoSize = false;
+            this.labelSlump.BackColor = System.Drawing.Color.Transparent;
+            this.labelSlump.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.labelSlump.Location = new System.Drawing.Point(353, 68);
+            this.labelSlump.Name = "labelSlump";
+            this.labelSlump.Size = new System.Drawing.Size(68, 25);
+            this.labelSlump.TabIndex = 34;
+            this.labelSlump.Text = "Slump :";
+            this.labelSlump.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // guna2HtmlLabel7
+            // labelRitke
             // 
-            this.guna2HtmlLabel7.AutoSize = false;
-            this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.guna2HtmlLabel7.Location = new System.Drawing.Point(613, 3);
-            this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
-            this.guna2HtmlLabel7.Size = new System.Drawing.Size(44, 25);
-            this.guna2HtmlLabel7.TabIndex = 33;
-            this.guna2HtmlLabel7.Text = "Ritke :";
-            this.guna2HtmlLabel7.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRitke.AutoSize = false;
+            this.labelRitke.BackColor = System.Drawing.Color.Transparent;
+            this.labelRitke.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.labelRitke.Location = new System.Drawing.Point(613, 3);
+            this.labelRitke.Name = "labelRitke";
+            this.labelRitke.Size = new System.Drawing.Size(44, 25);
+            this.labelRitke.TabIndex = 33;
+            this.labelRitke.Text = "Ritke :";
+            this.labelRitke.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // guna2HtmlLabel6
+            // labelAir
             // 
-            this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel6.Location = new System.Drawing.Point(483, 37);
-            this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
-            this.guna2HtmlLabel6.Size = new System.Drawing.Size(23, 17);
-            this.guna2HtmlLabel6.TabIndex = 32;
-            this.guna2HtmlLabel6.Text = "Air :";
+            this.labelAir.BackColor = System.Drawing.Color.Transparent;
+            this.labelAir.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelAir.Location = new System.Drawing.Point(483, 37);
+            this.labelAir.Name = "labelAir";
+            this.labelAir.Size = new System.Drawing.Size(23, 17);
+            this.labelAir.TabIndex = 32;
+            this.labelAir.Text = "Air :";
             // 
             // labelSemen
             // 
@@ -404,49 +404,49 @@ namespace SIPP.View.Usercontrols
             this.labelSemen.TabIndex = 31;
             this.labelSemen.Text = "Semen :";
             // 
-            // guna2HtmlLabel4
+            // labelVolume
             // 
-            this.guna2HtmlLabel4.AutoSize = false;
-            this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel4.Location = new System.Drawing.Point(353, 102);
-            this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
-            this.guna2HtmlLabel4.Size = new System.Drawing.Size(68, 25);
-            this.guna2HtmlLabel4.TabIndex = 30;
-            this.guna2HtmlLabel4.Text = "Volume :";
-            this.guna2HtmlLabel4.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelVolume.AutoSize = false;
+            this.labelVolume.BackColor = System.Drawing.Color.Transparent;
+            this.labelVolume.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelVolume.Location = new System.Drawing.Point(353, 102);
+            this.labelVolume.Name = "labelVolume";
+            this.labelVolume.Size = new System.Drawing.Size(68, 25);
+            this.labelVolume.TabIndex = 30;
+            this.labelVolume.Text = "Volume :";
+            this.labelVolume.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // guna2HtmlLabel3
+            // labelPasir
             // 
-            this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel3.Location = new System.Drawing.Point(613, 72);
-            this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
-            this.guna2HtmlLabel3.Size = new System.Drawing.Size(37, 17);
-            this.guna2HtmlLabel3.TabIndex = 29;
-            this.guna2HtmlLabel3.Text = "Pasir :";
+            this.labelPasir.BackColor = System.Drawing.Color.Transparent;
+            this.labelPasir.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelPasir.Location = new System.Drawing.Point(613, 72);
+            this.labelPasir.Name = "labelPasir";
+            this.labelPasir.Size = new System.Drawing.Size(37, 17);
+            this.labelPasir.TabIndex = 29;
+            this.labelPasir.Text = "Pasir :";
             // 
-            // guna2HtmlLabel2
+            // labelAdiktif
             // 
-            this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel2.Location = new System.Drawing.Point(613, 37);
-            this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
-            this.guna2HtmlLabel2.Size = new System.Drawing.Size(41, 17);
-            this.guna2HtmlLabel2.TabIndex = 28;
-            this.guna2HtmlLabel2.Text = "Adiktif :";
+            this.labelAdiktif.BackColor = System.Drawing.Color.Transparent;
+            this.labelAdiktif.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelAdiktif.Location = new System.Drawing.Point(613, 37);
+            this.labelAdiktif.Name = "labelAdiktif";
+            this.labelAdiktif.Size = new System.Drawing.Size(41, 17);
+            this.labelAdiktif.TabIndex = 28;
+            this.labelAdiktif.Text = "Adiktif :";
             // 
-            // guna2HtmlLabel1
+            // labelKomulatif
             // 
-            this.guna2HtmlLabel1.AutoSize = false;
-            this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
-            this.guna2HtmlLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.guna2HtmlLabel1.Location = new System.Drawing.Point(483, 3);
-            this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
-            this.guna2HtmlLabel1.Size = new System.Drawing.Size(68, 25);
-            this.guna2HtmlLabel1.TabIndex = 27;
-            this.guna2HtmlLabel1.Text = "Komulatif :";
-            this.guna2HtmlLabel1.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelKomulatif.AutoSize = false;
+            this.labelKomulatif.BackColor = System.Drawing.Color.Transparent;
+            this.labelKomulatif.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelKomulatif.Location = new System.Drawing.Point(483, 3);
+            this.labelKomulatif.Name = "labelKomulatif";
+            this.labelKomulatif.Size = new System.Drawing.Size(68, 25);
+            this.labelKomulatif.TabIndex = 27;
+            this.labelKomulatif.Text = "Komulatif :";
+            this.labelKomulatif.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Nopol
             // 
@@ -1086,15 +1086,15 @@ namespace SIPP.View.Usercontrols
         private Guna.UI2.WinForms.Guna2DataGridView DataTable;
         private Guna.UI2.WinForms.Guna2VScrollBar Vertical;
         private Guna.UI2.WinForms.Guna2HScrollBar Horizontal;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel6;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelKomulatif;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelAir;
         private Guna.UI2.WinForms.Guna2HtmlLabel labelSemen;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel8;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel7;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel9;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelVolume;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelPasir;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelAdiktif;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelSlump;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelRitke;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelJarak;
         private Guna.UI2.WinForms.Guna2ImageButton getCustomer;
         private Guna.UI2.WinForms.Guna2Button TblPrint;
         private Guna.UI2.WinForms.Guna2Button newProduksi;
@@ -1107,6 +1107,6 @@ namespace SIPP.View.Usercontrols
         private Guna.UI2.WinForms.Guna2DateTimePicker rkTglAkr;
         private Guna.UI2.WinForms.Guna2Button CariRekap;
         private Guna.UI2.WinForms.Guna2TextBox Split1;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel5;
+        private Guna.UI2.WinForms.Guna2HtmlLabel labelSplit1;
     }
 }
