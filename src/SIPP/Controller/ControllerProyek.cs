@@ -33,17 +33,17 @@ namespace SIPP.Controller
             return success;
         }
 
-        public bool UbahData(ModelProyek proyek, string id,string idcus, string prykdum)
+        public bool UbahData(ModelProyek proyek, string id,string idcus, string namaproyeklama)
         {
             bool success = false;
             try
             {
                 connection.OpenConection();
                 connection.ExecuteQueries("START TRANSACTION");
-                connection.ExecuteQueries("UPDATE invoice SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
-                connection.ExecuteQueries("UPDATE produksi SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
-                connection.ExecuteQueries("UPDATE perintahproduksi SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
-                connection.ExecuteQueries("UPDATE customermutu SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(prykdum) + "'");
+                connection.ExecuteQueries("UPDATE invoice SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(namaproyeklama) + "'");
+                connection.ExecuteQueries("UPDATE produksi SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(namaproyeklama) + "'");
+                connection.ExecuteQueries("UPDATE perintahproduksi SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(namaproyeklama) + "'");
+                connection.ExecuteQueries("UPDATE customermutu SET namaproyek='" + Escape(proyek.NamaProyek) + "' WHERE idcustomer='" + Escape(idcus) + "' AND namaproyek='" + Escape(namaproyeklama) + "'");
                 connection.ExecuteQueries("UPDATE customerproyek SET namaproyek='" + Escape(proyek.NamaProyek) + "',lokasi='" + Escape(proyek.Lokasi) + "',penanggungjawab='" + Escape(proyek.Penanggungjawab) + "',jarak='" + Escape(proyek.Jarak) + "',nokontrak='" + Escape(proyek.NoKontrak) + "' WHERE id='" + Escape(id) + "'");
                 connection.ExecuteQueries("COMMIT");
                 success = true;
