@@ -26,12 +26,12 @@ namespace SIPP.View.Usercontrols
         string jamkerja = Properties.Settings.Default.Jamkerja;
         string namaoperator = Properties.Settings.Default.Name;
 
-        Guna2VScrollBar hScrolbar = new Guna.UI2.WinForms.Guna2VScrollBar();
+        Guna2VScrollBar vScrolbar = new Guna.UI2.WinForms.Guna2VScrollBar();
         DataGridViewScrollHelper ScrollV;
         DataGridViewScrollHelper ScrollH;
 
         static Produksi produksidata;
-        PanelScrollHelper hScroll;
+        PanelScrollHelper vScroll;
 
         private Font printFont;
         private Font printFontSize;
@@ -282,8 +282,8 @@ namespace SIPP.View.Usercontrols
         private void Produksi_Load(object sender, EventArgs e)
         {
 
-            hScrolbar.Value = 0;
-            hScroll = new PanelScrollHelper(PanelMenu, hScrolbar, true);
+            vScrolbar.Value = 0;
+            vScroll = new PanelScrollHelper(PanelMenu, vScrolbar, true);
 
             ScrollV = new DataGridViewScrollHelper(DataTable, Vertical, true);
             ScrollH = new DataGridViewScrollHelper(DataTable, Horizontal, true);
